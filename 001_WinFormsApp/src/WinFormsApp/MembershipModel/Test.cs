@@ -1,0 +1,22 @@
+using System;
+using WinFormsApp.Models;
+
+namespace WinFormsApp.MembershipModel
+{
+    public class TestUI: TestService
+    {
+
+    }
+
+    public class TestService
+    {
+    }
+
+    public class TestClass
+    {
+        public int ID { get; set; }
+        public string Comments { get; set; }
+        public DateTime Created { get; set; }
+        public DateTime Updated { get; set; }
+    }
+}
