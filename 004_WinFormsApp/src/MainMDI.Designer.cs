@@ -600,7 +600,7 @@ namespace WinFormsApp
         private System.Windows.Forms.ToolStripStatusLabel tsMsg;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.Panel pnlSideNav;
-        private System.Windows.Forms.Panel pnlNav;
+        internal System.Windows.Forms.Panel pnlNav;
         private System.Windows.Forms.Button btnEmployees;
         private System.Windows.Forms.Button btnChurchInformation;
         private System.Windows.Forms.Button btnMembers;

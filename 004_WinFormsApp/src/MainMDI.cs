@@ -26,6 +26,7 @@ namespace WinFormsApp
         #endregion
 
         private int childFormNumber = 0;
+        private static bool exiting;
 
         public MainMDI()
         {
@@ -133,7 +134,7 @@ namespace WinFormsApp
             IxteTia.CMSModels.Employee employee = empView.getRecord(WinFormsApp.Models.General._employeeID);
             // Title, footer and app name come from General, so changing those values changes every
             // screen that shows them.
-            this.Text = WinFormsApp.Models.General.OrgName + " | Main Dashboard";
+            this.Text = new WinFormsApp.Models.General().getOrgName + " | Main Dashboard";
             tsCopyright.Text = $"{WinFormsApp.Models.General.Copyright} | {WinFormsApp.Models.General.Author}";
 
             // The logged-in moment is shown in the current culture's default DateTime format.
@@ -210,8 +211,13 @@ namespace WinFormsApp
             log.CreateRecord(log_title, log_message);
 
             // Runs after the backup and the log record, so the exit happens only once both steps
-            // have finished.
-            Application.Exit();
+            // have finished. .NET ignores an Application.Exit made while one is closing the forms;
+            // Mono would close them again and come back here, so only the first call is made.
+            if (!exiting)
+            {
+                exiting = true;
+                Application.Exit();
+            }
 
             #endregion
         }

@@ -9,7 +9,7 @@ using IxteTia.CMSUtilities;
 namespace IxteTia.CMSServices
 {
     /// <summary>
-    /// CRUD service for the Christian_EducationDB table, which records class type, completion and
+    /// CRUD service for the ChristianEducationDB table, which records class type, completion and
     /// attendance dates. Errors are logged rather than thrown.
     /// </summary>
     public class ChristianEducationDBService : ICRUD<ChristianEducationDB>
@@ -19,7 +19,7 @@ namespace IxteTia.CMSServices
         string log_message { get; set; }
         string model_name = "ChristianEducationDB Service";
 
-        string _tableNme = Utilities.TableName.Christian_EducationDB.ToString();
+        string _tableNme = Utilities.TableName.ChristianEducationDB.ToString();
         string query { get; set; }
         bool result { get; set; }
         int newId { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using IxteTia.CMSUtilities;
 using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipModel
@@ -8,7 +9,7 @@ namespace WinFormsApp.MembershipModel
     /// Every ICRUD member throws NotSupportedException, so any call through this type fails at run
     /// time.
     /// </summary>
-    public class TestService: ICRUD<TestClass>
+    public partial class TestService: ICRUD<TestClass>
     {
 
         public bool Create(TestClass obj)
@@ -40,7 +41,7 @@ namespace WinFormsApp.MembershipModel
     /// <summary>
     /// Inherits the throwing members unchanged.
     /// </summary>
-    public class TestUI:TestService
+    public partial class TestUI:TestService
     {
         
     }

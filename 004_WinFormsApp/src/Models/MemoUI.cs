@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
-using static WinFormsApp.General;
+using static WinFormsApp.Models.General;
 
 namespace WinFormsApp.Models
 {

@@ -6,7 +6,8 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using static WinFormsApp.General;
+using IxteTia.CMSUtilities;
+using static WinFormsApp.Models.General;
 
 namespace WinFormsApp.Models
 {
@@ -15,7 +16,7 @@ namespace WinFormsApp.Models
         private string log_title { get; set; }
         private string log_message { get; set; }
         private string _file_path { get; set; }
-        private LogUI log = new LogUI();
+        private LogView log = new LogView();
         private string model_name = "User Service";
 
         public UserService(

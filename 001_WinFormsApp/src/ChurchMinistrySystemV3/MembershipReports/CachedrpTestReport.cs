@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
+using WinFormsApp.MembershipReports;
 
 namespace ChurchMinistrySystemV3.MembershipReports
 {

@@ -1,6 +1,6 @@
 using System;
 using IxteTia.CMSUtilities;
-using IxteTia.CMSExceptions;
+using WinFormsApp.Logs;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;

@@ -3,12 +3,12 @@ using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipModel
 {
-    public class TestUI: TestService
+    public partial class TestUI: TestService
     {
 
     }
 
-    public class TestService
+    public partial class TestService
     {
     }
 

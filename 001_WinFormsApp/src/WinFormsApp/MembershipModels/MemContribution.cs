@@ -1,5 +1,4 @@
 using System;
-using IxteTia.CMSHelpers;
 using IxteTia.CMSModels;
 
 namespace WinFormsApp.MembershipModels

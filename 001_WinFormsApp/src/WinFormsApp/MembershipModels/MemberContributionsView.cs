@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IxteTia.CMSModels;
 using IxteTia.CMSServices;
+using IxteTia.CMSUtilities;
 using WinFormsApp.MembershipModels;
 using WinFormsApp.Models;
 

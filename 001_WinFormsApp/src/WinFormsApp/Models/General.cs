@@ -1,6 +1,7 @@
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using IxteTia.CMSUtilities;
 using CMS = IxteTia.CMSUtilities;
 using System.Diagnostics;
 using System;

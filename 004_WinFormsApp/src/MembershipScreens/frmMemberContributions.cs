@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace WinFormsApp.MembershipScreens
+{
+    public partial class frmMemberContributions : Form
+    {
+        public frmMemberContributions()
+        {
+            InitializeComponent();
+        }
+    }
+}
