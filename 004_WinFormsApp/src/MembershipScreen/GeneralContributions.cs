@@ -1,12 +1,159 @@
+using System;
 using System.Windows.Forms;
+using IxteTia.CMSModels;
+using MVP.Interfaces;
+using MVP.Presenters;
+using WinFormsApp.MembershipModels;
+using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreen
 {
-    public partial class GeneralContributions : Form
+    public partial class GeneralContributions : Form, IContributionsGeneralMV
     {
+        private GeneralContributionsView view = new GeneralContributionsView();
+        private string errorMessage;
+        private string notification;
+
         public GeneralContributions()
         {
             InitializeComponent();
+            new ContributionsGeneralPresenter(this);
+        }
+
+        public event EventHandler SaveButton;
+        public event EventHandler DeleteButton;
+
+        public int ID
+        {
+            get { return int.TryParse(txtID.Text, out int id) ? id : 0; }
+            set
+            {
+                txtID.Text = value > 0 ? value.ToString() : "";
+                btnDelete.Enabled = value > 0;
+            }
+        }
+
+        public string Type
+        {
+            get { return txtType.Text; }
+            set { txtType.Text = value; }
+        }
+
+        public decimal Amount
+        {
+            get { return nudAmount.Value; }
+            set { nudAmount.Value = value; }
+        }
+
+        public DateTime? DateContributed
+        {
+            get { return dtpDateContributed.Checked ? dtpDateContributed.Value.Date : (DateTime?)null; }
+            set
+            {
+                dtpDateContributed.Value = value ?? DateTime.Today;
+                dtpDateContributed.Checked = value.HasValue;
+            }
+        }
+
+        public string OtherDesc
+        {
+            get { return txtOtherDesc.Text; }
+            set { txtOtherDesc.Text = value; }
+        }
+
+        public string Comments
+        {
+            get { return txtComments.Text; }
+            set { txtComments.Text = value; }
+        }
+
+        public string ErrorMessage
+        {
+            get { return errorMessage; }
+            set
+            {
+                errorMessage = value;
+                if (!string.IsNullOrEmpty(value))
+                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        public string Notification
+        {
+            get { return notification; }
+            set
+            {
+                notification = value;
+                if (!string.IsNullOrEmpty(value))
+                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        public bool isSuccess { get; set; }
+
+        private void GeneralContributions_Load(object sender, EventArgs e)
+        {
+            LoadRecords();
+        }
+
+        /// <summary>
+        /// Fills the grid with no row selected and empties the fields, so that Save adds a new
+        /// contribution until the user picks one.
+        /// </summary>
+        private void LoadRecords()
+        {
+            dgvContributions.DataSource = view.getRecords;
+            dgvContributions.Columns["Amount"].DefaultCellStyle.Format = "N2";
+            dgvContributions.Columns["DateContributed"].DefaultCellStyle.Format = "d";
+            dgvContributions.ClearSelection();
+            ClearFields();
+        }
+
+        private void ClearFields()
+        {
+            ID = 0;
+            Type = "";
+            Amount = 0;
+            DateContributed = DateTime.Today;
+            OtherDesc = "";
+            Comments = "";
+        }
+
+        private void dgvContributions_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvContributions.SelectedRows.Count == 0)
+                return;
+            ContributionsGeneralDB record = view.getRecord((int)dgvContributions.SelectedRows[0].Cells["ID"].Value);
+            if (record == null)
+                return;
+            ID = record.ID;
+            Type = record.Type;
+            Amount = record.Amount;
+            DateContributed = record.DateContributed;
+            OtherDesc = record.OtherDesc;
+            Comments = record.Comments;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            isSuccess = false;
+            SaveButton?.Invoke(this, e);
+            if (isSuccess)
+                LoadRecords();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            isSuccess = false;
+            DeleteButton?.Invoke(this, e);
+            if (isSuccess)
+                LoadRecords();
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            dgvContributions.ClearSelection();
+            ClearFields();
         }
     }
 }
