@@ -182,6 +182,7 @@ namespace WinFormsApp.Models
             dlg.Filter = "csv files (*.csv)|*.csv|All files (*.*)|*.*";
             dlg.Title = "Export in CSV format";
             dlg.CheckPathExists = true;
+            dlg.FileName = "";
             dlg.ShowDialog();
             if (dlg.FileName != "")
             {
@@ -199,11 +200,13 @@ namespace WinFormsApp.Models
         public static void BuildXML<T>(List<T> ls)
         {
             dt = DataConvertor.ListToDataTable<T>(ls);
-            // The table is added to the shared DataSet that persists between calls.
+            // The shared DataSet holds only this export's table.
+            ds.Tables.Clear();
             ds.Tables.Add(dt);
             dlg.Filter = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
             dlg.Title = "Export in XML format";
             dlg.CheckPathExists = true;
+            dlg.FileName = "";
             dlg.ShowDialog();
             if (dlg.FileName != "")
             {
@@ -223,6 +226,7 @@ namespace WinFormsApp.Models
             dlg.Filter = "json files (*.json)|*.json|All files (*.*)|*.*";
             dlg.Title = "Export in JSON format";
             dlg.CheckPathExists = true;
+            dlg.FileName = "";
             dlg.ShowDialog();
             if (dlg.FileName != "")
             {
