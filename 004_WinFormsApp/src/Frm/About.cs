@@ -1,4 +1,6 @@
+using System;
 using System.Windows.Forms;
+using WinFormsApp.Models;
 
 namespace WinFormsApp.Frm
 {
@@ -7,6 +9,14 @@ namespace WinFormsApp.Frm
         public About()
         {
             InitializeComponent();
+            lblAppName.Text = General.AppName;
+            lblCopyright.Text = General.Copyright;
+            lblDeveloper.Text = "Developed by " + General.Developer;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }
