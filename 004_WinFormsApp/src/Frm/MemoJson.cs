@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using Newtonsoft.Json;
+using WinFormsApp.Models;
 
 namespace WinFormsApp.Frm
 {
@@ -7,6 +9,7 @@ namespace WinFormsApp.Frm
         public MemoJson()
         {
             InitializeComponent();
+            txtJson.Text = JsonConvert.SerializeObject(new MemoUI().getRecords(General._userID), Formatting.Indented);
         }
     }
 }
