@@ -22,15 +22,6 @@ namespace WinFormsApp.Tests
 
         private static void Click(Form form, string name) => Find<Button>(form, name).PerformClick();
 
-        // Modal.FileName answers every modal window it is handed; the message box after a save has no file box.
-        private static Action<Form> FileName(string path) => form =>
-        {
-            if (form.GetType().Name == "MessageBoxForm")
-                form.Close();
-            else
-                Modal.FileName(path)(form);
-        };
-
         // MemoUI keeps its file in General.AppDataFolder: each memo test gets a folder of its own.
         private static void WithMemoFolder(int userId, Action test)
         {
@@ -80,11 +71,11 @@ namespace WinFormsApp.Tests
                 var text = Find<TextBox>(editor, "txtDocument");
                 text.Text = html;
 
-                Assert.Equal(new[] { "Document saved." }, Modal.Run(() => Click(editor, "btnSave"), FileName(path)));
+                Assert.Equal(new[] { "Document saved." }, Modal.Run(() => Click(editor, "btnSave"), Modal.FileName(path)));
                 Assert.Equal(html, File.ReadAllText(path));
 
                 text.Text = "";
-                Assert.Empty(Modal.Run(() => Click(editor, "btnOpen"), FileName(path)));
+                Assert.Empty(Modal.Run(() => Click(editor, "btnOpen"), Modal.FileName(path)));
                 Assert.Equal(html, text.Text);
             }
         }
@@ -118,7 +109,7 @@ namespace WinFormsApp.Tests
             TestDb.Fresh();
             var members = new MemberShipDBView();
             members.CreateRecord(Member("Anna", "Smith", new DateTime(2024, 1, 10)));
-            members.CreateRecord(Member("Boaz", "Jones", new DateTime(2024, 6, 30, 18, 0, 0)));
+            members.CreateRecord(Member("Boaz", "Jones", new DateTime(2024, 6, 15, 18, 0, 0)));
             using (var report = new rvTestReport())
             {
                 report.Show();

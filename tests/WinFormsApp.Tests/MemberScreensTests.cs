@@ -32,15 +32,6 @@ namespace WinFormsApp.Tests
             return new MemberShipDBView().getRecord(last).ID;
         }
 
-        // Answers the Save dialog with a path and closes the message box that follows.
-        private static Action<Form> SaveAs(string path) => form =>
-        {
-            if (form.Text.StartsWith("Export"))
-                Modal.FileName(path)(form);
-            else
-                form.Close();
-        };
-
         [Fact]
         public void MemberManagerAddsEditsDeletesAndFindsMembers()
         {
@@ -167,9 +158,9 @@ namespace WinFormsApp.Tests
                     columns.SetItemChecked(columns.Items.IndexOf(name), true);
                 string csv = Path.Combine(folder, "members.csv"), xml = Path.Combine(folder, "members.xml"), json = Path.Combine(folder, "members.json");
 
-                Assert.Equal(new[] { "CSV file created successfully." }, Modal.Run(() => Click(form, "btnCSV"), SaveAs(csv)));
-                Assert.Equal(new[] { "XML file created successfully." }, Modal.Run(() => Click(form, "btnXML"), SaveAs(xml)));
-                Assert.Equal(new[] { "JSON file created successfully." }, Modal.Run(() => Click(form, "btnJSON"), SaveAs(json)));
+                Assert.Equal(new[] { "CSV file created successfully." }, Modal.Run(() => Click(form, "btnCSV"), Modal.FileName(csv)));
+                Assert.Equal(new[] { "XML file created successfully." }, Modal.Run(() => Click(form, "btnXML"), Modal.FileName(xml)));
+                Assert.Equal(new[] { "JSON file created successfully." }, Modal.Run(() => Click(form, "btnJSON"), Modal.FileName(json)));
 
                 Assert.Equal(new[] { "LastName,City,MemberID", "Smith,Houston,0" }, File.ReadAllLines(csv));
                 var data = new DataSet();
@@ -188,8 +179,8 @@ namespace WinFormsApp.Tests
             {
                 form.Show();
                 Assert.Equal(new[] { "Please tick the columns to write." }, Modal.Run(() => Click(form, "btnCSV")));
-                Modal.Run(() => Click(form, "btnXML"), SaveAs(xml));
-                Modal.Run(() => Click(form, "btnXML"), SaveAs(again));
+                Modal.Run(() => Click(form, "btnXML"), Modal.FileName(xml));
+                Modal.Run(() => Click(form, "btnXML"), Modal.FileName(again));
                 Assert.Equal(new[] { "Please select save location" }, Modal.Run(() => Click(form, "btnJSON")));
 
                 var data = new DataSet();

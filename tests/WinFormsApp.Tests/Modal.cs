@@ -38,11 +38,18 @@ namespace WinFormsApp.Tests
         }
 
         /// <summary>
-        /// Answers a file dialog with a path, as a user who types it and presses Save or Open.
+        /// Answers a file dialog with a path, as a user who types it and presses Save or Open;
+        /// any other window (the message box after a save) is closed.
         /// </summary>
         public static Action<Form> FileName(string path) => form =>
         {
-            All(form).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ComboBox box = All(form).OfType<ComboBox>().FirstOrDefault(combo => combo.DropDownStyle == ComboBoxStyle.DropDown);
+            if (box == null)
+            {
+                form.Close();
+                return;
+            }
+            box.Text = path;
             All(form).OfType<Button>().First(button => button.Text == "Save" || button.Text == "Open").PerformClick();
         };
 

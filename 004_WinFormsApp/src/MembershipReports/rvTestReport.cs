@@ -63,7 +63,7 @@ namespace WinFormsApp.MembershipReports
                 dt = new DataTable();
                 string sqlCmd = "Select * from MemberShipDB where " +
                     "(DateOfFirstVisit >= #" + dtpFrom.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#) AND " +
-                    "(DateOfFirstVisit < #" + dtpTo.Value.AddDays(1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
+                    "(DateOfFirstVisit <= #" + dtpTo.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
 
                 dt = DAL.getData(sqlCmd);
                 lblCounter.Text = $"Found: {dt.Rows.Count}";
