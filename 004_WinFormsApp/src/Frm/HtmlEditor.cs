@@ -1,46 +1,16 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.Frm
 {
-    public partial class HtmlEditor : Form
+    public partial class HtmlEditor : MessageForm
     {
         private const string HtmlFilter = "html files (*.html;*.htm)|*.html;*.htm|All files (*.*)|*.*";
-
-        private string _errorMessage;
-        private string _notification;
 
         public HtmlEditor()
         {
             InitializeComponent();
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private void btnOpen_Click(object sender, EventArgs e)

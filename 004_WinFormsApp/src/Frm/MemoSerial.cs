@@ -1,46 +1,16 @@
 using System;
-using System.Windows.Forms;
 using WinFormsApp.Models;
 
 namespace WinFormsApp.Frm
 {
-    public partial class MemoSerial : Form
+    public partial class MemoSerial : MessageForm
     {
         private MemoUI memoUI = new MemoUI();
-
-        private string _errorMessage;
-        private string _notification;
 
         public MemoSerial()
         {
             InitializeComponent();
             LoadMemos();
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
         }
 
         private int ID

@@ -1,18 +1,14 @@
 using System;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModels;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreen
 {
-    public partial class ChurchDisbursements : Form, IChurchDisbursementsMV
+    public partial class ChurchDisbursements : MessageForm, IChurchDisbursementsMV
     {
         private ChurchDisbursementsView view = new ChurchDisbursementsView();
-        private string errorMessage;
-        private string notification;
 
         public ChurchDisbursements()
         {
@@ -77,28 +73,6 @@ namespace WinFormsApp.MembershipScreen
         {
             get { return txtDisburesmentComments.Text; }
             set { txtDisburesmentComments.Text = value; }
-        }
-
-        public string ErrorMessage
-        {
-            get { return errorMessage; }
-            set
-            {
-                errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        public string Notification
-        {
-            get { return notification; }
-            set
-            {
-                notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         public bool isSuccess { get; set; }

@@ -1,18 +1,14 @@
 using System;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModels;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreen
 {
-    public partial class GeneralContributions : Form, IContributionsGeneralMV
+    public partial class GeneralContributions : MessageForm, IContributionsGeneralMV
     {
         private GeneralContributionsView view = new GeneralContributionsView();
-        private string errorMessage;
-        private string notification;
 
         public GeneralContributions()
         {
@@ -65,28 +61,6 @@ namespace WinFormsApp.MembershipScreen
         {
             get { return txtComments.Text; }
             set { txtComments.Text = value; }
-        }
-
-        public string ErrorMessage
-        {
-            get { return errorMessage; }
-            set
-            {
-                errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        public string Notification
-        {
-            get { return notification; }
-            set
-            {
-                notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         public bool isSuccess { get; set; }

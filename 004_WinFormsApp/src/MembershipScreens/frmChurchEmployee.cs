@@ -1,10 +1,8 @@
 using System;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModel;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
@@ -12,11 +10,9 @@ namespace WinFormsApp.MembershipScreens
     /// The program's users: added, updated and deleted through EmployeePresenter, listed through
     /// EmployeeView.
     /// </summary>
-    public partial class frmChurchEmployee : Form, IEmployeeMV
+    public partial class frmChurchEmployee : MessageForm, IEmployeeMV
     {
         private EmployeeView empView = new EmployeeView();
-        private string notification;
-        private string errorMessage;
 
         public frmChurchEmployee()
         {
@@ -79,32 +75,6 @@ namespace WinFormsApp.MembershipScreens
         {
             get { return txtOtherPhone.Text; }
             set { txtOtherPhone.Text = value; }
-        }
-
-        public string Notification
-        {
-            get { return notification; }
-            set
-            {
-                notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return errorMessage; }
-            set
-            {
-                errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
         }
 
         public bool isSuccess { get; set; }

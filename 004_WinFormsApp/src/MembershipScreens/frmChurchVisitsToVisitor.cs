@@ -1,24 +1,20 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using IxteTia.CMSServices;
 using MVP.Interfaces;
 using MVP.Presenters;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
     /// <summary>
     /// The church's visits to one visitor, opened from frmVisitorManager.
     /// </summary>
-    public partial class frmChurchVisitsToVisitor : Form, IChurchVisitsToVisitorMV
+    public partial class frmChurchVisitsToVisitor : MessageForm, IChurchVisitsToVisitorMV
     {
         private ChurchVisitsToVDBService _service = new ChurchVisitsToVDBService();
         private ChurchVisitsToVisitorPresenter presenter;
         private string _visitorName;
-        private string _notification;
-        private string _errorMessage;
 
         public frmChurchVisitsToVisitor(int visitorID, string visitorName)
         {
@@ -69,32 +65,6 @@ namespace WinFormsApp.MembershipScreens
         public string ReasonForChurchVisit { get { return txtReasonForChurchVisit.Text; } set { txtReasonForChurchVisit.Text = value; } }
         public string CommentsOnVisit { get { return txtCommentsOnVisit.Text; } set { txtCommentsOnVisit.Text = value; } }
         public string VisitedName { get { return txtVisitedName.Text; } set { txtVisitedName.Text = value; } }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
 
         public bool isSuccess { get; set; }
 

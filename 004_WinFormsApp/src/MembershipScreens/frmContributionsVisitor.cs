@@ -1,23 +1,19 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using IxteTia.CMSServices;
 using MVP.Interfaces;
 using MVP.Presenters;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
     /// <summary>
     /// The contributions of one visitor, opened from frmVisitorManager.
     /// </summary>
-    public partial class frmContributionsVisitor : Form, IContributionsVisitorMV
+    public partial class frmContributionsVisitor : MessageForm, IContributionsVisitorMV
     {
         private ContributionsVisitorDBService _service = new ContributionsVisitorDBService();
         private ContributionsVisitorPresenter presenter;
-        private string _notification;
-        private string _errorMessage;
 
         public frmContributionsVisitor(int visitorID, string visitorName)
         {
@@ -66,32 +62,6 @@ namespace WinFormsApp.MembershipScreens
         }
 
         public string OtherDesc { get { return txtOtherDesc.Text; } set { txtOtherDesc.Text = value; } }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
 
         public bool isSuccess { get; set; }
 

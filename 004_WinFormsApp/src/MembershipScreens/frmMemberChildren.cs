@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using IxteTia.CMSServices;
 using MVP.Interfaces;
 using MVP.Presenters;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
@@ -13,11 +11,9 @@ namespace WinFormsApp.MembershipScreens
     /// The children of one member (ChildrenDB rows with its MemberID), saved and deleted through
     /// ChildrenPresenter. Opened from frmMemberManager.
     /// </summary>
-    public partial class frmMemberChildren : Form, IChildrenMV
+    public partial class frmMemberChildren : MessageForm, IChildrenMV
     {
         private ChildrenDBService _service = new ChildrenDBService();
-        private string _errorMessage;
-        private string _notification;
 
         public frmMemberChildren(int memberID, string memberName)
         {
@@ -48,28 +44,6 @@ namespace WinFormsApp.MembershipScreens
         {
             get { return txtChildPicture.Text; }
             set { txtChildPicture.Text = value; }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         public bool isSuccess { get; set; }

@@ -1,12 +1,10 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModels;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
@@ -14,11 +12,9 @@ namespace WinFormsApp.MembershipScreens
     /// One member's contributions: all of them, or those between two dates; adds, edits and
     /// deletes one through ContributionPresenter.
     /// </summary>
-    public partial class frmMemberContributions : Form, IContributionMV
+    public partial class frmMemberContributions : MessageForm, IContributionMV
     {
         private MemberContributionsView _view = new MemberContributionsView();
-        private string _notification = "";
-        private string _errorMessage = "";
         private bool _loading;
 
         public event EventHandler SaveButton;
@@ -64,28 +60,6 @@ namespace WinFormsApp.MembershipScreens
         {
             get { return txtOtherDesc.Text; }
             set { txtOtherDesc.Text = value; }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
         }
 
         public bool isSuccess { get; set; }

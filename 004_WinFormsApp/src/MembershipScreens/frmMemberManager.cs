@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using IxteTia.CMSModels;
 using WinFormsApp.MembershipModel;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
@@ -11,38 +10,14 @@ namespace WinFormsApp.MembershipScreens
     /// Members: add, update, delete and find through MemberShipDBView; the selected member's
     /// children open on frmMemberChildren.
     /// </summary>
-    public partial class frmMemberManager : Form
+    public partial class frmMemberManager : MessageForm
     {
         private MemberShipDBView _view = new MemberShipDBView();
-        private string _errorMessage;
-        private string _notification;
 
         public frmMemberManager()
         {
             InitializeComponent();
             LoadMembers(_view.getRecords);
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         private int ID

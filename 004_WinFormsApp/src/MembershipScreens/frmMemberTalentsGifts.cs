@@ -1,12 +1,10 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModel;
 using WinFormsApp.MembershipModels;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
@@ -14,11 +12,9 @@ namespace WinFormsApp.MembershipScreens
     /// The members' talents and gifts; adds, edits and deletes one for the picked member
     /// through TalentsGiftsPresenter.
     /// </summary>
-    public partial class frmMemberTalentsGifts : Form, ITalentsGiftsMV
+    public partial class frmMemberTalentsGifts : MessageForm, ITalentsGiftsMV
     {
         private MemberTalentsGiftsView _view = new MemberTalentsGiftsView();
-        private string _notification = "";
-        private string _errorMessage = "";
         private bool _loading;
 
         public event EventHandler SaveButton;
@@ -64,28 +60,6 @@ namespace WinFormsApp.MembershipScreens
         {
             get { return txtComments.Text; }
             set { txtComments.Text = value; }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
         }
 
         public bool isSuccess { get; set; }

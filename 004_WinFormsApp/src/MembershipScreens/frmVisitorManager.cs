@@ -1,19 +1,15 @@
 using System;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using MVP.Interfaces;
 using MVP.Presenters;
 using WinFormsApp.MembershipModels;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
-    public partial class frmVisitorManager : Form, IVisitorManagerMV
+    public partial class frmVisitorManager : MessageForm, IVisitorManagerMV
     {
         private VisitorManagerView view = new VisitorManagerView();
         private VisitorManagerPresenter presenter;
-        private string _notification;
-        private string _errorMessage;
 
         public frmVisitorManager()
         {
@@ -72,32 +68,6 @@ namespace WinFormsApp.MembershipScreens
                     dtpDateOfFirstVisit.Value = value.Value;
                 }
                 dtpDateOfFirstVisit.Checked = value.HasValue;
-            }
-        }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
             }
         }
 

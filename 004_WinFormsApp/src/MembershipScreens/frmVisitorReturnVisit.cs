@@ -1,24 +1,20 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using IxteTia.CMSModels;
 using IxteTia.CMSServices;
 using MVP.Interfaces;
 using MVP.Presenters;
-using WinFormsApp.Models;
 
 namespace WinFormsApp.MembershipScreens
 {
     /// <summary>
     /// The return visits of one visitor, opened from frmVisitorManager.
     /// </summary>
-    public partial class frmVisitorReturnVisit : Form, IVisitorReturnVisitMV
+    public partial class frmVisitorReturnVisit : MessageForm, IVisitorReturnVisitMV
     {
         private VisitorReturnVisitDBService _service = new VisitorReturnVisitDBService();
         private VisitorReturnVisitPresenter presenter;
         private string _visitorName;
-        private string _notification;
-        private string _errorMessage;
 
         public frmVisitorReturnVisit(int visitorID, string visitorName)
         {
@@ -66,32 +62,6 @@ namespace WinFormsApp.MembershipScreens
         public bool ReqOfferTimeToChurch { get { return chkReqOfferTimeToChurch.Checked; } set { chkReqOfferTimeToChurch.Checked = value; } }
 
         public DateTime ReturnVisitDate { get { return dtpReturnVisitDate.Value.Date; } set { dtpReturnVisitDate.Value = value; } }
-
-        public string Notification
-        {
-            get { return _notification; }
-            set
-            {
-                _notification = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-        }
-
-        public string ErrorMessage
-        {
-            get { return _errorMessage; }
-            set
-            {
-                _errorMessage = value;
-                if (!string.IsNullOrEmpty(value))
-                {
-                    MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
 
         public bool isSuccess { get; set; }
 
