@@ -35,6 +35,7 @@ namespace WinFormsApp
             }
 
             General._employeeID = employee.EmployeeID;
+            General._userID = employee.EmployeeID;
             General._currentPassword = txtPassword.Text;
             DialogResult = DialogResult.OK;
         }

@@ -26,7 +26,7 @@ namespace WinFormsApp
         #endregion
 
         private int childFormNumber = 0;
-        private static bool exiting;
+        private bool closed;
 
         public MainMDI()
         {
@@ -179,6 +179,14 @@ namespace WinFormsApp
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            // Mono closes the forms again on Application.Exit and comes back here; one close
+            // makes one backup and one log record.
+            if (closed)
+            {
+                return;
+            }
+            closed = true;
+
             #region Save Database to Backup
 
             string strClosing = "";
@@ -202,8 +210,6 @@ namespace WinFormsApp
                 strClosing = "Closed by X or Alt+F4";
             }
 
-            // The user id comes from General._userID, while Init looked up the employee by
-            // General._employeeID.
             log_message = $"{model_name} - Existing Application - User id:{WinFormsApp.Models.General._userID} {strClosing} at: {DateTime.Now}";
             // The log title is the enum member's name as text.
             log_title = WinFormsApp.Models.General.LogTitle.Create.ToString();
@@ -211,13 +217,8 @@ namespace WinFormsApp
             log.CreateRecord(log_title, log_message);
 
             // Runs after the backup and the log record, so the exit happens only once both steps
-            // have finished. .NET ignores an Application.Exit made while one is closing the forms;
-            // Mono would close them again and come back here, so only the first call is made.
-            if (!exiting)
-            {
-                exiting = true;
-                Application.Exit();
-            }
+            // have finished.
+            Application.Exit();
 
             #endregion
         }

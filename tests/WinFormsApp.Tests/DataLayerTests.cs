@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ChurchMinistrySystemV3.MembershipModels;
@@ -114,6 +115,38 @@ namespace WinFormsApp.Tests
                     "btnContributionsDisbursements", "btnBackupRestore", "btnPrintMembers", "btnMembersContributions", "btnMembersChristianEducation",
                     "btnMembersMinistryInterests", "btnMembersTalentsGifts", "btnViewAllMembers", "btnAllVisitors" };
                 Assert.All(gated, name => Assert.True(main.Controls.Find(name, true).Single().Enabled, name));
+            }
+        }
+
+        [Fact]
+        public void OneCloseOfTheDashboardBacksUpOnceAndLogsOneRowForTheLoggedInEmployee()
+        {
+            string folder = TestDb.Fresh();
+            string appData = General.AppDataFolder, backup = General.BackupFolder;
+            General.AppDataFolder = folder;
+            General.BackupFolder = Path.Combine(folder, "Backup");
+            try
+            {
+                var login = new Login();
+                login.Show();
+                login.Controls.Find("txtUserName", true).Single().Text = "admin";
+                login.Controls.Find("txtPassword", true).Single().Text = "administrator";
+                ((Button)login.Controls.Find("btnLogin", true).Single()).PerformClick();
+                login.Dispose();
+                int before = DAL.getData("SELECT * FROM Log").Rows.Count;
+
+                var main = new MainMDI();
+                main.Shown += (sender, e) => main.Close();
+                Application.Run(main);
+
+                var added = DAL.getData("SELECT Message FROM Log").Rows.Cast<System.Data.DataRow>().Skip(before).ToList();
+                Assert.Contains("User id:1 Closed by calling Close()", Assert.Single(added)["Message"].ToString());
+                Assert.True(File.Exists(Path.Combine(General.BackupFolder, "ChurchMembership.mdb")));
+            }
+            finally
+            {
+                General.AppDataFolder = appData;
+                General.BackupFolder = backup;
             }
         }
     }
