@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using WinFormsApp.Models;
 
@@ -5,7 +6,8 @@ namespace WinFormsApp
 {
     /// <summary>
     /// A screen whose Notification and ErrorMessage, as its presenter sets them, are shown to the
-    /// user in a message box; an empty text shows nothing.
+    /// user in a message box; an empty text shows nothing. Its checkable date pickers stand for
+    /// dates that may be empty.
     /// </summary>
     public class MessageForm : Form
     {
@@ -32,6 +34,17 @@ namespace WinFormsApp
                 if (!string.IsNullOrEmpty(value))
                     MessageBox.Show(value, General.msgBoxHead, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        protected static void SetDate(DateTimePicker picker, DateTime? date)
+        {
+            picker.Value = date ?? DateTime.Today;
+            picker.Checked = date.HasValue;
+        }
+
+        protected static DateTime? GetDate(DateTimePicker picker)
+        {
+            return picker.Checked ? picker.Value.Date : (DateTime?)null;
         }
     }
 }

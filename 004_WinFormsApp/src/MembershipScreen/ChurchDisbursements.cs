@@ -55,12 +55,8 @@ namespace WinFormsApp.MembershipScreen
 
         public DateTime? DisbursementDate
         {
-            get { return dtpDisbursementDate.Checked ? dtpDisbursementDate.Value.Date : (DateTime?)null; }
-            set
-            {
-                dtpDisbursementDate.Value = value ?? DateTime.Today;
-                dtpDisbursementDate.Checked = value.HasValue;
-            }
+            get { return GetDate(dtpDisbursementDate); }
+            set { SetDate(dtpDisbursementDate, value); }
         }
 
         public string DisbursementTranType

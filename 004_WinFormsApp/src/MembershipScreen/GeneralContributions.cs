@@ -43,12 +43,8 @@ namespace WinFormsApp.MembershipScreen
 
         public DateTime? DateContributed
         {
-            get { return dtpDateContributed.Checked ? dtpDateContributed.Value.Date : (DateTime?)null; }
-            set
-            {
-                dtpDateContributed.Value = value ?? DateTime.Today;
-                dtpDateContributed.Checked = value.HasValue;
-            }
+            get { return GetDate(dtpDateContributed); }
+            set { SetDate(dtpDateContributed, value); }
         }
 
         public string OtherDesc

@@ -46,18 +46,8 @@ namespace WinFormsApp.MembershipScreens
 
         public DateTime? DateOfChurchVisit
         {
-            get
-            {
-                return dtpDateOfChurchVisit.Checked ? dtpDateOfChurchVisit.Value.Date : (DateTime?)null;
-            }
-            set
-            {
-                if (value.HasValue)
-                {
-                    dtpDateOfChurchVisit.Value = value.Value;
-                }
-                dtpDateOfChurchVisit.Checked = value.HasValue;
-            }
+            get { return GetDate(dtpDateOfChurchVisit); }
+            set { SetDate(dtpDateOfChurchVisit, value); }
         }
 
         public string FirstNameChurchMem { get { return txtFirstNameChurchMem.Text; } set { txtFirstNameChurchMem.Text = value; } }

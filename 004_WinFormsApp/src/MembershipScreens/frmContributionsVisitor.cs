@@ -47,18 +47,8 @@ namespace WinFormsApp.MembershipScreens
 
         public DateTime? DateContributed
         {
-            get
-            {
-                return dtpDateContributed.Checked ? dtpDateContributed.Value.Date : (DateTime?)null;
-            }
-            set
-            {
-                if (value.HasValue)
-                {
-                    dtpDateContributed.Value = value.Value;
-                }
-                dtpDateContributed.Checked = value.HasValue;
-            }
+            get { return GetDate(dtpDateContributed); }
+            set { SetDate(dtpDateContributed, value); }
         }
 
         public string OtherDesc { get { return txtOtherDesc.Text; } set { txtOtherDesc.Text = value; } }

@@ -78,17 +78,6 @@ namespace WinFormsApp.MembershipScreens
             txtComments.Text = member.Comments;
         }
 
-        private static void SetDate(DateTimePicker picker, DateTime? date)
-        {
-            picker.Value = date ?? DateTime.Today;
-            picker.Checked = date.HasValue;
-        }
-
-        private static DateTime? GetDate(DateTimePicker picker)
-        {
-            return picker.Checked ? picker.Value.Date : (DateTime?)null;
-        }
-
         private MemberShipDB ReadMember()
         {
             return new MemberShipDB

@@ -57,18 +57,8 @@ namespace WinFormsApp.MembershipScreens
 
         public DateTime? DateOfFirstVisit
         {
-            get
-            {
-                return dtpDateOfFirstVisit.Checked ? dtpDateOfFirstVisit.Value.Date : (DateTime?)null;
-            }
-            set
-            {
-                if (value.HasValue)
-                {
-                    dtpDateOfFirstVisit.Value = value.Value;
-                }
-                dtpDateOfFirstVisit.Checked = value.HasValue;
-            }
+            get { return GetDate(dtpDateOfFirstVisit); }
+            set { SetDate(dtpDateOfFirstVisit, value); }
         }
 
         public bool isSuccess { get; set; }
