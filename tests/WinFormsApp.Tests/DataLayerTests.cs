@@ -37,6 +37,12 @@ namespace WinFormsApp.Tests
 
             Assert.Equal(new[] { "admin", "clerk" }, new EmployeeView().getRecords.Select(x => x.UserName));
             Assert.Equal(50, DAL.getData("Select * from StatesDB").Rows.Count);
+
+            // A database file that cannot be made stops the setup with the provider's own error.
+            string blocked = Path.Combine(TestDb.Fresh(), "Blocked.mdb");
+            Directory.CreateDirectory(blocked);
+            DAL.connStr = $"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={blocked}";
+            Assert.IsNotType<NullReferenceException>(Assert.ThrowsAny<Exception>(() => new AccessDynamicDbView().RunDataSeup()));
         }
 
         [Fact]

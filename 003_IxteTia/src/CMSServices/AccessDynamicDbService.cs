@@ -42,11 +42,10 @@ namespace IxteTia.CMSServices
                     if (conn != null)
                         conn.Close();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    // Reads only the inner exception's message. When the exception has no inner
-                    // exception, this line itself throws from inside the catch block.
-                    string exception = ex.InnerException.Message;
+                    // Every table step needs this file: the provider's error goes to the caller.
+                    throw;
                 }
                 cat = null;
             }

@@ -16,7 +16,7 @@ namespace ChurchMinistrySystemV3.MembershipModels
         private string _tableNme { get; set; }
         /// <summary>
         /// The database is created before any table, so that step must stay first. The table steps
-        /// after it run in a fixed order, and each one runs whether or not an earlier step failed.
+        /// after it run in a fixed order, and each one runs whether or not an earlier table step failed.
         /// </summary>
         public void RunDataSeup()
         {
@@ -48,12 +48,11 @@ namespace ChurchMinistrySystemV3.MembershipModels
             {
                 acss.CreateAccessDb();
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                // The exception is caught and only its inner message is read into a local, so a
-                // failure here does not stop the table steps or reach the caller. When there is no
-                // inner exception the message is null.
-                var message = e.InnerException?.Message;
+                // Without the database file no table step can run: the failure stops the setup and
+                // reaches the caller.
+                throw;
             }
         }
         private void CreateAreaOfMinistryInt()
