@@ -76,6 +76,20 @@ namespace WinFormsApp.Tests
         }
 
         [Fact]
+        public void RetrieveFindsNoRecordWhenTheDatabaseCannotBeRead()
+        {
+            DAL.connStr = $"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={Path.Combine(TestDb.Fresh(), "Missing.mdb")}";
+
+            Assert.Null(new IxteTia.CMSServices.TestService().Retrieve("1"));
+            Assert.Null(new StatesDBService().Retrieve("1"));
+            Assert.Null(new LogService().Retrieve("1"));
+            Assert.Null(new VisitorDBService().Retrieve("1"));
+            Assert.Null(new VisitorReturnVisitDBService().Retrieve("1"));
+            Assert.Null(new ContributionsVisitorDBService().Retrieve("1"));
+            Assert.Null(new ContributionsGeneralDBService().Retrieve("1"));
+        }
+
+        [Fact]
         public void SelectIdentityGivesTheNewKey()
         {
             TestDb.Fresh();

@@ -81,7 +81,7 @@ namespace IxteTia.CMSServices
             // int.Parse is outside the try, so a non-numeric key throws to the caller instead of
             // being logged.
             int id = int.Parse(key);
-            var AreaOfMinistryInt = new AreaOfMinistryInt();
+            AreaOfMinistryInt AreaOfMinistryInt = null;
 
             try
             {

@@ -79,7 +79,7 @@ namespace IxteTia.CMSServices
         {
             // A non-numeric key throws from int.Parse before the try block.
             int id = int.Parse(key);
-            var ChildrenDB = new ChildrenDB();
+            ChildrenDB ChildrenDB = null;
 
             try
             {

@@ -92,7 +92,7 @@ namespace IxteTia.CMSServices
         {
             // A bad key throws to the caller, because parsing happens outside the try.
             int id = int.Parse(key);
-            var ChristianEducationDB = new ChristianEducationDB();
+            ChristianEducationDB ChristianEducationDB = null;
 
             try
             {

@@ -110,7 +110,7 @@ namespace IxteTia.CMSServices
         public ChurchDisbursementsDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            ChurchDisbursementsDB ChurchDisbursementsDBs = new ChurchDisbursementsDB();
+            ChurchDisbursementsDB ChurchDisbursementsDBs = null;
 
             try
             {

@@ -167,7 +167,7 @@ namespace IxteTia.CMSServices
         public ChurchInformationDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            ChurchInformationDB ChurchInformationDBs = new ChurchInformationDB();
+            ChurchInformationDB ChurchInformationDBs = null;
 
             try
             {

@@ -96,7 +96,7 @@ namespace IxteTia.CMSServices
         public ChurchOfficialsDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            ChurchOfficialsDB ChurchOfficialsDBs = new ChurchOfficialsDB();
+            ChurchOfficialsDB ChurchOfficialsDBs = null;
 
             try
             {

@@ -102,7 +102,7 @@ namespace IxteTia.CMSServices
             // int.Parse runs outside the try, so a non-numeric or null key throws to the caller
             // rather than being logged.
             int id = int.Parse(key);
-            ChurchVisitsToVDB result = new ChurchVisitsToVDB();
+            ChurchVisitsToVDB result = null;
 
             try
             {

@@ -91,7 +91,7 @@ namespace IxteTia.CMSServices
         {
             // Parsed outside the try, so a bad key throws instead of being logged.
             int id = int.Parse(key);
-            ContributionDB result = new ContributionDB();
+            ContributionDB result = null;
 
             try
             {

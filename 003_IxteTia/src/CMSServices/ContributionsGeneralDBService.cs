@@ -90,7 +90,7 @@ namespace IxteTia.CMSServices
         {
             // A non-numeric key throws here, outside the try.
             int id = int.Parse(key);
-            ContributionsGeneralDB result = new ContributionsGeneralDB();
+            ContributionsGeneralDB result = null;
 
             try
             {

@@ -69,7 +69,7 @@ namespace IxteTia.CMSServices
         public ContributionsVisitorDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            ContributionsVisitorDB model = new ContributionsVisitorDB();
+            ContributionsVisitorDB model = null;
             try
             {
                 model = RetrieveAll().FirstOrDefault(x => x.ID == id);

@@ -69,7 +69,7 @@ namespace IxteTia.CMSServices
         public Employee Retrieve(string key)
         {
             int id = int.Parse(key);
-            Employee model = new Employee();
+            Employee model = null;
             try
             {
                 model = RetrieveAll().FirstOrDefault(x => x.EmployeeID == id);

@@ -71,7 +71,7 @@ namespace IxteTia.CMSServices
         public Log Retrieve(string key)
         {
             int id = int.Parse(key);
-            Log model = new Log();
+            Log model = null;
             try
             {
                 model = RetrieveAll().FirstOrDefault(x => x.Id == id);

@@ -157,12 +157,12 @@ namespace IxteTia.CMSServices
 
         /// <summary>
         /// A key that is not an integer throws here, before the try block, so the caller sees the
-        /// exception. If no row has that ID, FirstOrDefault replaces the empty object with null.
+        /// exception. If no row has that ID, or the table cannot be read, the result is null.
         /// </summary>
         public MemberShipDB Retrieve(string key)
         {
             int id = Int32.Parse(key);
-            MemberShipDB tempObj = new MemberShipDB();
+            MemberShipDB tempObj = null;
             try
             {
                 // This loads the whole table and filters in memory; no SQL filtered by ID is used.

@@ -86,11 +86,11 @@ namespace IxteTia.CMSServices
         public StatesDB Retrieve(string key)
         {
             int id = Int32.Parse(key);
-            StatesDB tempObj = new StatesDB();
+            StatesDB tempObj = null;
             try
             {
                 // If no row matches, this gives null. If RetrieveAll failed and returned null, the
-                // call throws inside the try block, and the empty object is returned instead.
+                // call throws inside the try block, and null is returned as well.
                 tempObj = RetrieveAll().Where(x => x.Id == id).FirstOrDefault();
             }
             catch (Exception ex)

@@ -75,7 +75,7 @@ namespace IxteTia.CMSServices
         public TalentsGiftsDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            TalentsGiftsDB member = new TalentsGiftsDB();
+            TalentsGiftsDB member = null;
             try
             {
                 member = RetrieveAll().FirstOrDefault(x => x.ID == id);

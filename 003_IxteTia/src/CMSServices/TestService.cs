@@ -82,7 +82,7 @@ namespace IxteTia.CMSServices
         public TestClass Retrieve(string key)
         {
             int id = int.Parse(key);
-            TestClass member = new TestClass();
+            TestClass member = null;
             try
             {
                 member = RetrieveAll().FirstOrDefault(x => x.ID == id);

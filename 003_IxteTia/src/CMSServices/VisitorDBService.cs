@@ -94,7 +94,7 @@ namespace IxteTia.CMSServices
         public VisitorDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            VisitorDB member = new VisitorDB();
+            VisitorDB member = null;
             try
             {
                 member = RetrieveAll().FirstOrDefault(x => x.ID == id);

@@ -122,7 +122,7 @@ namespace IxteTia.CMSServices
         public VisitorReturnVisitDB Retrieve(string key)
         {
             var id = Int32.Parse(key);
-            var model = new VisitorReturnVisitDB();
+            VisitorReturnVisitDB model = null;
             try
             {
                 // Loads the whole table and filters in memory, so cost grows with table size.
