@@ -187,13 +187,15 @@ namespace IxteTia.CMSServices
                     command.Parameters.AddWithValue("@OtherDesc", obj.OtherDesc);
                     command.Parameters.AddWithValue("@Comments", obj.Comments);
                     conn.Open();
-                    command.ExecuteNonQuery();
-                    // Reports success even when no row has this ID.
-                    result = true;
+                    // Reports success only when a row has this ID.
+                    if (command.ExecuteNonQuery() > 0)
+                    {
+                        result = true;
 
-                    log_message = model_name + " - Record Updated, id: " + id;
-                    log_title = LogTitle.Update.ToString();
-                    log.CreateRecord(log_title, log_message);
+                        log_message = model_name + " - Record Updated, id: " + id;
+                        log_title = LogTitle.Update.ToString();
+                        log.CreateRecord(log_title, log_message);
+                    }
                 }
             }
             catch (Exception ex)
