@@ -106,10 +106,13 @@ namespace WinFormsApp.Tests
             var contributions = new ContributionDBService();
             contributions.Create(new ContributionDB { MemberID = 1, Type = "In", Amount = 5m, DateContributed = new DateTime(2025, 1, 15), otherDesc = "" });
             contributions.Create(new ContributionDB { MemberID = 1, Type = "Out", Amount = 7m, DateContributed = new DateTime(2025, 3, 15), otherDesc = "" });
+            contributions.Create(new ContributionDB { MemberID = 1, Type = "Edge", Amount = 9m, DateContributed = new DateTime(2025, 2, 1), otherDesc = "" });
 
             var rows = new MemberContributionsView().GetFilteredContributionsDT(1, "01/01/2025", "02/01/2025").Rows;
+            var recap = new ContributionsDisbursementsRecapView().GetMemContrWithNameDT("02/01/2025", "03/01/2025").Rows;
 
-            Assert.Equal("In", Assert.Single(rows.Cast<System.Data.DataRow>())["Type"]);
+            Assert.Equal(new[] { "In", "Edge" }, rows.Cast<System.Data.DataRow>().Select(r => r["Type"]));
+            Assert.Equal("Edge", Assert.Single(recap.Cast<System.Data.DataRow>())["Type"]);
         }
 
         [Fact]

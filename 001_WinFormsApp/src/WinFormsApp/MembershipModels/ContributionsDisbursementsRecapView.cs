@@ -58,7 +58,7 @@ namespace WinFormsApp.MembershipModels
                                   "ContributionDB.otherDesc " +
                       $@"FROM MemberShipDB INNER JOIN ContributionDB ON MemberShipDB.[ID] = ContributionDB.[MemberID] " 
                     +
-                    $@"WHERE (((ContributionDB.DateContributed)>#{DateLiteral(begin_date)}# And (ContributionDB.DateContributed)<#{DateLiteral(end_date)}#));";
+                    $@"WHERE (((ContributionDB.DateContributed)>=#{DateLiteral(begin_date)}# And (ContributionDB.DateContributed)<=#{DateLiteral(end_date)}#));";
                 
                 
                 var results=DAL.getData(query);

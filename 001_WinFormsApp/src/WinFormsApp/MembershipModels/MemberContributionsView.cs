@@ -44,7 +44,7 @@ namespace WinFormsApp.MembershipModels
         public List<ContributionDB> GetFilteredContributions(int member_id, string begin_date, string end_date)
         {
 
-            string query = $@"Select * from ContributionDB where (MemberID={member_id}) and (DateContributed >#{DateLiteral(begin_date)}#) and (DateContributed <#{DateLiteral(end_date)}#)";
+            string query = $@"Select * from ContributionDB where (MemberID={member_id}) and (DateContributed >=#{DateLiteral(begin_date)}#) and (DateContributed <=#{DateLiteral(end_date)}#)";
 
             System.Data.DataTable results = DAL.getData(query);
             List<ContributionDB> list = DataConvertor.DataTableToList<ContributionDB>(results);
@@ -63,7 +63,7 @@ namespace WinFormsApp.MembershipModels
                 "ContributionDB.DateContributed, " +
                 "ContributionDB.otherDesc " +
                         $@"FROM MemberShipDB INNER JOIN ContributionDB ON MemberShipDB.[ID] = ContributionDB.[MemberID] " +
-                        $@"WHERE (((ContributionDB.MemberID)={member_id}) AND ((ContributionDB.DateContributed)>#{DateLiteral(begin_date)}# And (ContributionDB.DateContributed)<#{DateLiteral(end_date)}#));";
+                        $@"WHERE (((ContributionDB.MemberID)={member_id}) AND ((ContributionDB.DateContributed)>=#{DateLiteral(begin_date)}# And (ContributionDB.DateContributed)<=#{DateLiteral(end_date)}#));";
             System.Data.DataTable results = DAL.getData(query);
             return results;
         }
