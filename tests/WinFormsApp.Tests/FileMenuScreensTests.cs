@@ -201,6 +201,12 @@ namespace WinFormsApp.Tests
                     Assert.Equal(new[] { "Please select a memo to delete." }, Modal.Run(() => Click(form, "btnDelete")));
                     Assert.NotEqual("No title", Assert.Single(new MemoUI().getRecords(0)).Notes);
                 }
+
+                // A memo file that cannot be read is not written over by the next memo.
+                string file = General.AppDataFolder + General.UserMemosFileName;
+                File.WriteAllText(file, "not a memo list");
+                Assert.ThrowsAny<Exception>(() => new MemoUI().CreateRecord("Choir", "", 0));
+                Assert.Equal("not a memo list", File.ReadAllText(file));
             });
         }
     }

@@ -143,6 +143,8 @@ namespace WinFormsApp.Models
                 log_message = $"{model_name} - Retrieve All \r\n" + (ex.InnerException ?? ex).Message;
                 log_title = LogTitle.Exception.ToString();
                 log.CreateRecord(log_title, log_message);
+                // An unreadable file is no empty list: a write after it would lose its records.
+                throw;
             }
             return memoList;
         }
@@ -178,11 +180,13 @@ namespace WinFormsApp.Models
                 // re insert back
                 memoList.Insert(index, memo);
                 // re save the record list
-                CreateByList(memoList);
-                log_message = $"{model_name} - Memo id:{key} - Record updated.";
-                log_title = LogTitle.Update.ToString();
-                log.CreateRecord(log_title, log_message);
-                return true;
+                if (CreateByList(memoList))
+                {
+                    log_message = $"{model_name} - Memo id:{key} - Record updated.";
+                    log_title = LogTitle.Update.ToString();
+                    log.CreateRecord(log_title, log_message);
+                    return true;
+                }
             }
             log_message = $"{model_name} - Memo id:{key} - Unable to update record!";
             log_title = LogTitle.Error.ToString();
@@ -200,11 +204,13 @@ namespace WinFormsApp.Models
             if (user != null)
             {
                 memoList.Remove(user);
-                CreateByList(memoList);
-                log_message = $"{model_name} - Memo id:{key} - Record deleted.";
-                log_title = LogTitle.Delete.ToString();
-                log.CreateRecord(log_title, log_message);
-                return true;
+                if (CreateByList(memoList))
+                {
+                    log_message = $"{model_name} - Memo id:{key} - Record deleted.";
+                    log_title = LogTitle.Delete.ToString();
+                    log.CreateRecord(log_title, log_message);
+                    return true;
+                }
             }
             log_message = $"{model_name} - User id:{key} - Unable to delete record!";
             log_title = LogTitle.Error.ToString();

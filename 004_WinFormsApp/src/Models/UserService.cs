@@ -148,6 +148,8 @@ namespace WinFormsApp.Models
                 log_message = $"{model_name} - Retrieve All \r\n" + (ex.InnerException ?? ex).Message;
                 log_title = LogTitle.Exception.ToString();
                 log.CreateRecord(log_title, log_message);
+                // An unreadable file is no empty list: a write after it would lose its records.
+                throw;
             }
             return userList;
         }
@@ -187,11 +189,13 @@ namespace WinFormsApp.Models
                 // re insert back
                 userList.Insert(index, user);
                 // re save the record list
-                CreateByList(userList);
-                log_message = $"{model_name} - User id:{key} - Record updated.";
-                log_title = LogTitle.Update.ToString();
-                log.CreateRecord(log_title, log_message);
-                return true;
+                if (CreateByList(userList))
+                {
+                    log_message = $"{model_name} - User id:{key} - Record updated.";
+                    log_title = LogTitle.Update.ToString();
+                    log.CreateRecord(log_title, log_message);
+                    return true;
+                }
             }
             log_message = $"{model_name} - User id:{key} - Unable to update record!";
             log_title = LogTitle.Error.ToString();
@@ -210,11 +214,13 @@ namespace WinFormsApp.Models
             if (user != null) 
             {
                 userList.Remove(user);
-                CreateByList(userList);
-                log_message = $"{model_name} - User id:{key} - Record deleted.";
-                log_title = LogTitle.Delete.ToString();
-                log.CreateRecord(log_title, log_message);
-                return true;
+                if (CreateByList(userList))
+                {
+                    log_message = $"{model_name} - User id:{key} - Record deleted.";
+                    log_title = LogTitle.Delete.ToString();
+                    log.CreateRecord(log_title, log_message);
+                    return true;
+                }
             }
             log_message = $"{model_name} - User id:{key} - Unable to delete record!";
             log_title = LogTitle.Error.ToString();

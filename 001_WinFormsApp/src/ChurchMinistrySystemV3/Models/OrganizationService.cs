@@ -22,12 +22,11 @@ namespace ChurchMinistrySystemV3.Models
                 directory.Create();
             }
             _file_path = data_folder_path + file_name;
+            _logFolder = log_folder_path;
             if (!File.Exists(_file_path))
             {
                 CreateByList(InitSeed);
             }
-
-            _logFolder = log_folder_path;
         }
 
         private List<Models.Organization> InitSeed => new List<Models.Organization>() {
@@ -100,6 +99,8 @@ namespace ChurchMinistrySystemV3.Models
             catch (Exception ex)
             {
                 _logstream.WriteToTextFile((ex.InnerException ?? ex).Message);
+                // An unreadable file is no empty list: a write after it would lose its records.
+                throw;
             }
             return ls;
         }
@@ -136,9 +137,11 @@ namespace ChurchMinistrySystemV3.Models
                 prev_record.UpdatedOn = obj.UpdatedOn;
 
                 ls.Insert(index, prev_record);
-                _logstream.WriteToTextFile("Id:" + key + " UPDATED!");
-                CreateByList(ls);
-                return true;
+                if (CreateByList(ls))
+                {
+                    _logstream.WriteToTextFile("Id:" + key + " UPDATED!");
+                    return true;
+                }
             }
 
             return false;
@@ -155,9 +158,11 @@ namespace ChurchMinistrySystemV3.Models
             {
 
                 ls.Remove(record);
-                _logstream.WriteToTextFile("Id:" + key + " DELETED!");
-                CreateByList(ls);
-                return true;
+                if (CreateByList(ls))
+                {
+                    _logstream.WriteToTextFile("Id:" + key + " DELETED!");
+                    return true;
+                }
             }
 
             return false;
