@@ -284,7 +284,7 @@ namespace WinFormsApp.Models
                 // exception and end as false; only a 200 response counts as connected.
                 myHttWebRequest.Timeout = 5000;
                 myHttWebRequest.Credentials = CredentialCache.DefaultNetworkCredentials;
-                HttpWebResponse myHttpWebResponse = (HttpWebResponse)myHttWebRequest.GetResponse();
+                using HttpWebResponse myHttpWebResponse = (HttpWebResponse)myHttWebRequest.GetResponse();
                 if (myHttpWebResponse.StatusCode == HttpStatusCode.OK)
                     bln = true;
             }
@@ -463,7 +463,7 @@ namespace WinFormsApp.Models
                 procStartInfo.RedirectStandardOutput = true;
                 procStartInfo.UseShellExecute = false;
                 procStartInfo.CreateNoWindow = true;
-                Process proc = new()
+                using Process proc = new()
                 {
                     StartInfo = procStartInfo
                 };
@@ -548,7 +548,7 @@ namespace WinFormsApp.Models
 
         public static void turnOffActiveSideNav(Button buttonName)
         {
-            MainMDI mn1 = new();
+            MainMDI mn1 = (MainMDI)buttonName.FindForm();
             mn1.pnlNav.Height = buttonName.Height;
             mn1.pnlNav.Top = buttonName.Top;
             mn1.pnlNav.Visible = false;
