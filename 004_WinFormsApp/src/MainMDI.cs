@@ -195,8 +195,8 @@ namespace WinFormsApp
             WinFormsApp.Models.General.CopyFolder(WinFormsApp.Models.General.AppDataFolder, WinFormsApp.Models.General.BackupFolder);
 
             // The stack is searched for any frame whose method is named Close. The menu Exit item
-            // reaches here through this.Close(), so it gets the first label; closing from the
-            // title bar or Alt+F4 has no such frame and gets the second.
+            // and the Quit button reach here through this.Close(), so they get the first label;
+            // closing from the title bar or Alt+F4 has no such frame and gets the second.
             bool calledByClose = new System.Diagnostics.StackTrace()
                                 .GetFrames()
                                 .Any(x => x.GetMethod().Name == "Close");
@@ -558,7 +558,7 @@ namespace WinFormsApp
 
         private void btnQuit_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            this.Close();
         }
 
         private void btnAdmin_Click(object sender, EventArgs e)
