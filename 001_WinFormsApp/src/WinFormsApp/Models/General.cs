@@ -266,7 +266,7 @@ namespace WinFormsApp.Models
             bool bln = false;
             foreach (var item in arr)
             {
-                if ((item.Length < 1 || item == "") == true)
+                if (item.Length < 1 || item == "")
                 {
                     bln = true;
                 }
@@ -278,8 +278,8 @@ namespace WinFormsApp.Models
             bool bln = false;
             try
             {
-                var url_ = url_any; //check if internet connection is available
-                var myHttWebRequest = (HttpWebRequest)WebRequest.Create(url_);
+                //check if internet connection is available
+                var myHttWebRequest = (HttpWebRequest)WebRequest.Create(url_any);
                 // Five-second limit. A timeout, DNS failure or HTTP error status all raise an
                 // exception and end as false; only a 200 response counts as connected.
                 myHttWebRequest.Timeout = 5000;
@@ -538,20 +538,19 @@ namespace WinFormsApp.Models
 
         public static void InitLibrary()
         {
-            // Both data layers get the connection string before the setup runs, which depends on
-            // it.
+            // The data layer gets the connection string before the setup runs, which depends on it.
             DAL.connStr = connStr;
             CMS.DAL.connStr = connStr;
             ChurchMinistrySystemV3.MembershipModels.AccessDynamicDbView oleDBT = new();
             oleDBT.RunDataSeup();
         }
 
-        public static void turnOffActiveSideNav(Button buttonName)
+        public static void turnOffActiveSideNav(Button button)
         {
-            MainMDI mn1 = (MainMDI)buttonName.FindForm();
-            mn1.pnlNav.Height = buttonName.Height;
-            mn1.pnlNav.Top = buttonName.Top;
-            mn1.pnlNav.Visible = false;
+            MainMDI mainMdi = (MainMDI)button.FindForm();
+            mainMdi.pnlNav.Height = button.Height;
+            mainMdi.pnlNav.Top = button.Top;
+            mainMdi.pnlNav.Visible = false;
         }
         #endregion
         public static int RandomNumber(int min, int max)
