@@ -14,8 +14,6 @@ namespace ChurchMinistrySystemV3.Models
         }
         public bool CreateRecord(string name, string notes)
         {
-            var generatedId = General.GenerateTempName(8);
-
             var record = new Organization()
             {
                 Name = name,

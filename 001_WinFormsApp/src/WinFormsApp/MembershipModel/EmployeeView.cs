@@ -43,7 +43,7 @@ namespace WinFormsApp.MembershipModel
 
         public Employee getRecord(int id)
         {
-            return (Employee)_service.Retrieve(id.ToString());
+            return _service.Retrieve(id.ToString());
         }
 
         public Employee getRecord(string lastname)
@@ -60,12 +60,12 @@ namespace WinFormsApp.MembershipModel
 
         public List<Employee> getRecordsLike(string name)
         {
-            var ncInfos = from ls in _service.RetrieveAll()
+            var query = from ls in _service.RetrieveAll()
                           where ls.FirstName.ToLower().Contains(name.ToLower()) || ls.LastName.ToLower().Contains(name.ToLower())
                           select ls;
 
             List<Employee> list = new List<Employee>();
-            foreach (var lsmember in ncInfos)
+            foreach (var lsmember in query)
             {
                 list.Add(lsmember);
             }
@@ -75,7 +75,7 @@ namespace WinFormsApp.MembershipModel
         public bool UpdateRecord(int id, string username, string password, string firstname, string lastname, string title, string homephone, string otherphone)
         {
 
-            Employee emp = (Employee)_service.Retrieve(id.ToString());
+            Employee emp = _service.Retrieve(id.ToString());
             bool isSuccessful = false;
             if(emp != null)
             {

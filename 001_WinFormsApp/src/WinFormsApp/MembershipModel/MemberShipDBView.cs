@@ -179,8 +179,7 @@ namespace WinFormsApp.MembershipModel
             bool result = false;
             if (mem != null)
             {
-                MemberShipDB member1 = member;
-                if (_service.Update(member1, id.ToString()))
+                if (_service.Update(member, id.ToString()))
                 {
                     result = true;
                 }

@@ -25,7 +25,6 @@ namespace WinFormsApp.MembershipModels
 
         public List<ContributionDB> getRecordsByMemid(int memid)
         {
-            List<ContributionDB> list = new List<ContributionDB>();
              var contributions = getRecords.
                 Where(x => x.MemberID == memid).ToList();
             return contributions;   
