@@ -3,7 +3,7 @@ using System;
 namespace MVP.Interfaces
 {
     /// <summary>
-    /// View contract for child records. DateOfBirth is nullable, so it may be left empty.
+    /// View contract for child records. DateOfBirth is nullable, but ChildrenPresenter refuses an empty one.
     /// </summary>
     public interface IChildrenMV
     {

@@ -3,8 +3,8 @@ using System;
 namespace MVP.Interfaces
 {
     /// <summary>
-    /// View contract for education classes. Both attended dates are nullable, so each may be left
-    /// empty.
+    /// View contract for education classes. Both attended dates are nullable, but
+    /// ChristianEducationPresenter requires both.
     /// </summary>
     public interface IChristianEducationMV
     {

@@ -4,7 +4,7 @@ namespace MVP.Interfaces
 {
     /// <summary>
     /// View contract read by VisitorManagerPresenter. An ID of zero or less means a new visitor is
-    /// created; the other fields are copied unchecked.
+    /// created; FirstName and LastName are required, the other fields are copied unchecked.
     /// </summary>
     public interface IVisitorManagerMV
     {
