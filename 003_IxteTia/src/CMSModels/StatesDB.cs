@@ -9,7 +9,7 @@ namespace IxteTia.CMSModels
     public class StatesDB
     {
         /// <summary>
-        /// Named Id, unlike the ID used by the other models.
+        /// Named Id, like Log and unlike the ID used by the other models.
         /// </summary>
         public int Id { get; set; }
         public string State { get; set; }

@@ -19,23 +19,23 @@ namespace IxteTia.CMSServices
             if (!System.IO.File.Exists(DAL.connStr.Split(';')[1].Split('=')[1]))
             {
                 ADOX.Catalog cat = new ADOX.Catalog();
-                ADOX.Table table_Customers = new ADOX.Table();
+                ADOX.Table starterTable = new ADOX.Table();
 
                 // The file cannot be created without a table, so the catalog gets one starter
                 // table named from Utilities.TableName.Table1 with three text columns.
                 string tablename = Utilities.TableName.Table1.ToString();
-                table_Customers.Name = tablename;
+                starterTable.Name = tablename;
                 // A defined size of 0 is passed for each text column, so the provider's own size
                 // rule applies.
-                table_Customers.Columns.Append("Id", ADOX.DataTypeEnum.adVarWChar, 0);
-                table_Customers.Columns.Append("FirstName", ADOX.DataTypeEnum.adVarWChar, 0);
-                table_Customers.Columns.Append("LastName", ADOX.DataTypeEnum.adVarWChar, 0);
+                starterTable.Columns.Append("Id", ADOX.DataTypeEnum.adVarWChar, 0);
+                starterTable.Columns.Append("FirstName", ADOX.DataTypeEnum.adVarWChar, 0);
+                starterTable.Columns.Append("LastName", ADOX.DataTypeEnum.adVarWChar, 0);
                 try
                 {
                     // Create makes the database file and opens a connection on it. The table can
                     // only be appended once that connection exists, so this order must stay.
                     cat.Create(DAL.connStr);
-                    cat.Tables.Append(table_Customers);
+                    cat.Tables.Append(starterTable);
                     // The catalog keeps the file open through its active connection. Closing it
                     // here lets later DAL calls open the same file.
                     ADODB.Connection conn = cat.ActiveConnection as ADODB.Connection;
@@ -414,7 +414,7 @@ namespace IxteTia.CMSServices
 
         private void SeedLogTable(string tableName)
         {
-            // Unlike the other seed methods, this one has no try/catch. A failure here goes up to
+            // Like SeedStatesDBTable, this one has no try/catch. A failure here goes up to
             // the catch in CreateLog, and the table stays created but empty.
             DAL.ExecuteQuery($"INSERT INTO {tableName}(Title, Message, CreatedOn, UpdatedOn) VALUES('Initial Title','Initial Message', '{DateTime.UtcNow.ToString()}', '{DateTime.UtcNow.ToString()}')");
         }
@@ -532,7 +532,7 @@ namespace IxteTia.CMSServices
         {
             try
             {
-                // Fifteen values are listed in the same order as the columns. The ten flags run
+                // Seventeen values are listed in the same order as the columns. The ten flags run
                 // from InfoOnHistProgMission to ReqOfferTimeToChurch.
                 DAL.ExecuteQuery($"INSERT INTO {tableName}(VisitorID, ReturnVisitDate, QHowDidYouFindUS, QuestionsFrVisitor, InfoOnHistProgMission, InfoOnJoinMem, InfoOnNursYouthPrg, InfoOnChurSchGrps, InfoOnBibleStudOthPrgs, ReqPrayer, ReqVisitFromChurch, ReqInvToEvents, ReqPutOnMailIng, ReqOfferTimeToChurch, CommentsFromVisitor, CommentsFromGreeter, VisitorName) " +
                     $"VALUES(1, '{DateTime.UtcNow.ToString()}', 'QHowDidYouFindUS', 'QuestionsFrVisitor', true, true, false, true, true, false, false, true, true, true, 'CommentsFromVisitor', 'CommentsFromGreeter', 'VisitorName')");
