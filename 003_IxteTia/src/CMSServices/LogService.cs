@@ -30,9 +30,8 @@ namespace IxteTia.CMSServices
             {
                 db.CreateLog(_tableNme);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = (ex.InnerException ?? ex).Message;
             }
         }
 
@@ -59,9 +58,8 @@ namespace IxteTia.CMSServices
                     newId = (int)cmd.ExecuteScalar();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.ToString();
                 result = false;
             }
 
@@ -76,9 +74,8 @@ namespace IxteTia.CMSServices
             {
                 model = RetrieveAll().FirstOrDefault(x => x.Id == id);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.Message;
             }
 
             return model;
@@ -105,9 +102,8 @@ namespace IxteTia.CMSServices
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.Message;
                 list = null;
             }
 
@@ -135,9 +131,8 @@ namespace IxteTia.CMSServices
                     result = true;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.Message;
                 result = false;
             }
 
@@ -146,7 +141,7 @@ namespace IxteTia.CMSServices
 
         public bool Delete(string key)
         {
-            Log obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
             result = false;
             query = "Delete from " + _tableNme + " where Id=" + id;
@@ -158,9 +153,8 @@ namespace IxteTia.CMSServices
                     result = true;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                _ = ex.Message;
                 result = false;
             }
 
