@@ -204,7 +204,7 @@ cmd.Parameters.AddWithValue("@Comments", obj.Comments);
         {
             // This lookup's result is never used. It still loads the whole table and will throw on
             // a bad key before the delete runs.
-            var obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
 
             result = false;
@@ -214,7 +214,7 @@ cmd.Parameters.AddWithValue("@Comments", obj.Comments);
             {
                 // result stays false if DAL.ExecuteQuery reports failure. In that case nothing is
                 // logged here.
-                if (DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

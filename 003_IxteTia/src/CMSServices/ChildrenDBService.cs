@@ -207,14 +207,14 @@ cmd.Parameters.AddWithValue("@ID", id);
         public bool Delete(string key)
         {
             // The retrieved object is unused, but the call still reads the whole table.
-            var obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
             result = false;
             query = "Delete from " + _tableNme + " where ID=" + id;
 
             try
             {
-                if (DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

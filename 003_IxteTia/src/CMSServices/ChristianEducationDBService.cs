@@ -254,7 +254,7 @@ else
         {
             // The lookup result is discarded, but it still costs a full table read and can throw
             // on a bad key.
-            var obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
 
             result = false;
@@ -264,7 +264,7 @@ else
             {
                 // Success is logged only when DAL.ExecuteQuery returns true. A false return is not
                 // logged at all.
-                if (DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

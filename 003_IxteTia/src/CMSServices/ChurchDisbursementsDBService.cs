@@ -147,23 +147,23 @@ namespace IxteTia.CMSServices
                 {
                     foreach (DataRow row in allChurchDisbursementsDB.Rows)
                     {
-                        ChurchDisbursementsDB dr = new ChurchDisbursementsDB();
-                        dr.ID = Convert.ToInt32(row["ID"].ToString());
-                        dr.DisbursementType = row["DisbursementType"].ToString();
-                        dr.DisbursementDesc = row["DisbursementDesc"].ToString();
+                        ChurchDisbursementsDB disbursement = new ChurchDisbursementsDB();
+                        disbursement.ID = Convert.ToInt32(row["ID"].ToString());
+                        disbursement.DisbursementType = row["DisbursementType"].ToString();
+                        disbursement.DisbursementDesc = row["DisbursementDesc"].ToString();
                         // Parsed with the current culture; the stored value is rounded
                         // half-to-even to two places, so 12.345 becomes 12.34.
                         decimal disbursementAmt = decimal.Parse(row["DisbursementAmount"].ToString());
-                        dr.DisbursementAmount = Math.Round(disbursementAmt, 2);
-                        dr.DisbursementCode = row["DisbursementCode"].ToString();
+                        disbursement.DisbursementAmount = Math.Round(disbursementAmt, 2);
+                        disbursement.DisbursementCode = row["DisbursementCode"].ToString();
                         // A DBNull cell converts to an empty string, which leaves the date at the
                         // model's default.
                         if (row["DisbursementDate"].ToString() != "")
-                            dr.DisbursementDate = DateTime.Parse(row["DisbursementDate"].ToString());
-                        dr.DisbursementTranType = row["DisbursementTranType"].ToString();
-                        dr.DisburesmentComments = row["DisburesmentComments"].ToString();
+                            disbursement.DisbursementDate = DateTime.Parse(row["DisbursementDate"].ToString());
+                        disbursement.DisbursementTranType = row["DisbursementTranType"].ToString();
+                        disbursement.DisburesmentComments = row["DisburesmentComments"].ToString();
 
-                        listToReturn.Add(dr);
+                        listToReturn.Add(disbursement);
                     }
                 }
             }

@@ -125,28 +125,28 @@ namespace IxteTia.CMSServices
                 {
                     foreach (DataRow row in allChurchInformationDB.Rows)
                     {
-                        ChurchInformationDB dr = new ChurchInformationDB();                                          
-                        dr.ChurchInfoID = Convert.ToInt32(row["ChurchInfoID"].ToString());
-                        dr.ChurchName = row["ChurchName"].ToString();
-                        dr.ChurchLeaderName = row["ChurchLeaderName"].ToString();
-                        dr.ChurchPTitle = row["ChurchPTitle"].ToString();
-                        dr.ChurchAddress1 = row["ChurchAddress1"].ToString();
-                        dr.ChurchAddress2 = row["ChurchAddress2"].ToString();
-                        dr.ChurchCity = row["ChurchCity"].ToString();
-                        dr.ChurchState = row["ChurchState"].ToString();
-                        dr.ChurchZip = row["ChurchZip"].ToString();
-                        dr.ChurchPhone = row["ChurchPhone"].ToString();
-                        dr.ChurchFax= row["ChurchFax"].ToString();
-                        dr.ChurchEmail= row["ChurchEmail"].ToString();
+                        ChurchInformationDB churchInfo = new ChurchInformationDB();                                          
+                        churchInfo.ChurchInfoID = Convert.ToInt32(row["ChurchInfoID"].ToString());
+                        churchInfo.ChurchName = row["ChurchName"].ToString();
+                        churchInfo.ChurchLeaderName = row["ChurchLeaderName"].ToString();
+                        churchInfo.ChurchPTitle = row["ChurchPTitle"].ToString();
+                        churchInfo.ChurchAddress1 = row["ChurchAddress1"].ToString();
+                        churchInfo.ChurchAddress2 = row["ChurchAddress2"].ToString();
+                        churchInfo.ChurchCity = row["ChurchCity"].ToString();
+                        churchInfo.ChurchState = row["ChurchState"].ToString();
+                        churchInfo.ChurchZip = row["ChurchZip"].ToString();
+                        churchInfo.ChurchPhone = row["ChurchPhone"].ToString();
+                        churchInfo.ChurchFax= row["ChurchFax"].ToString();
+                        churchInfo.ChurchEmail= row["ChurchEmail"].ToString();
                         // DBNull turns into an empty string here, so a missing date leaves the
                         // model's default value.
                         if (row["ChurchDateEstiblished"].ToString() != "")
-                            dr.ChurchDateEstiblished = Convert.ToDateTime(row["ChurchDateEstiblished"].ToString());
-                        dr.ChurchInfoComments= row["ChurchInfoComments"].ToString();
-                        dr.ChurchPicPath= row["ChurchPicPath"].ToString();
-                        dr.ChurchLeaderPicPath= row["ChurchLeaderPicPath"].ToString();
+                            churchInfo.ChurchDateEstiblished = Convert.ToDateTime(row["ChurchDateEstiblished"].ToString());
+                        churchInfo.ChurchInfoComments= row["ChurchInfoComments"].ToString();
+                        churchInfo.ChurchPicPath= row["ChurchPicPath"].ToString();
+                        churchInfo.ChurchLeaderPicPath= row["ChurchLeaderPicPath"].ToString();
 
-                        listToReturn.Add(dr);
+                        listToReturn.Add(churchInfo);
                     }
                 }
             }
@@ -161,8 +161,7 @@ namespace IxteTia.CMSServices
         }
 
         /// <summary>
-        /// A non-numeric key throws before the try block; a missing id returns null, not the empty
-        /// object made first.
+        /// A non-numeric key throws before the try block; a missing id returns null.
         /// </summary>
         public ChurchInformationDB Retrieve(string key)
         {

@@ -127,20 +127,20 @@ namespace IxteTia.CMSServices
                 {
                     foreach (DataRow row in allChurchOfficialsDB.Rows)
                     {
-                        ChurchOfficialsDB dr = new ChurchOfficialsDB();
-                        dr.ID = Convert.ToInt32(row["ID"].ToString());
+                        ChurchOfficialsDB official = new ChurchOfficialsDB();
+                        official.ID = Convert.ToInt32(row["ID"].ToString());
                         // A null ChurchInfoID becomes an empty string, which throws; the rest of
                         // the list is then dropped after logging.
-                        dr.ChurchInfoID = Convert.ToInt32(row["ChurchInfoID"].ToString());
-                        dr.Title = row["Title"].ToString();
-                        dr.FirstName = row["FirstName"].ToString();
-                        dr.LastName = row["LastName"].ToString();
-                        dr.BusPhone = row["BusPhone"].ToString();
-                        dr.HmPhone = row["HmPhone"].ToString();
-                        dr.CellPhone = row["CellPhone"].ToString();
-                        dr.Extension = row["Extension"].ToString();
+                        official.ChurchInfoID = Convert.ToInt32(row["ChurchInfoID"].ToString());
+                        official.Title = row["Title"].ToString();
+                        official.FirstName = row["FirstName"].ToString();
+                        official.LastName = row["LastName"].ToString();
+                        official.BusPhone = row["BusPhone"].ToString();
+                        official.HmPhone = row["HmPhone"].ToString();
+                        official.CellPhone = row["CellPhone"].ToString();
+                        official.Extension = row["Extension"].ToString();
 
-                        listToReturn.Add(dr);
+                        listToReturn.Add(official);
                     }
                 }
             }

@@ -102,13 +102,13 @@ namespace IxteTia.CMSServices
             // int.Parse runs outside the try, so a non-numeric or null key throws to the caller
             // rather than being logged.
             int id = int.Parse(key);
-            ChurchVisitsToVDB result = null;
+            ChurchVisitsToVDB visit = null;
 
             try
             {
                 // Loads the whole table and filters in memory; returns null when no row has this
                 // ID.
-                result = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                visit = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return result;
+            return visit;
         }
 
         public List<ChurchVisitsToVDB> RetrieveAll()
@@ -226,7 +226,7 @@ namespace IxteTia.CMSServices
         {
             // The retrieved record is not used; this call still reads the whole table, and a key
             // that fails int.Parse throws here before the delete.
-            ChurchVisitsToVDB obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
 
             result = false;
@@ -236,7 +236,7 @@ namespace IxteTia.CMSServices
             {
                 // Success depends only on DAL.ExecuteQuery returning true; when it returns false
                 // nothing is logged.
-                if(DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

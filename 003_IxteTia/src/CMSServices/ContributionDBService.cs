@@ -91,12 +91,12 @@ namespace IxteTia.CMSServices
         {
             // Parsed outside the try, so a bad key throws instead of being logged.
             int id = int.Parse(key);
-            ContributionDB result = null;
+            ContributionDB contribution = null;
 
             try
             {
                 // Returns null when no row matches the ID.
-                result = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                contribution = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -105,7 +105,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return result;
+            return contribution;
         }
 
         public List<ContributionDB> RetrieveAll()
@@ -211,7 +211,7 @@ namespace IxteTia.CMSServices
         {
             // This lookup's result is unused, but its int.Parse rejects a bad key before the
             // delete runs.
-            ContributionDB obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
 
             result = false;
@@ -220,7 +220,7 @@ namespace IxteTia.CMSServices
             try
             {
                 // A false return from DAL.ExecuteQuery yields false with no log entry.
-                if(DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

@@ -90,12 +90,12 @@ namespace IxteTia.CMSServices
         {
             // A non-numeric key throws here, outside the try.
             int id = int.Parse(key);
-            ContributionsGeneralDB result = null;
+            ContributionsGeneralDB contribution = null;
 
             try
             {
                 // Null when no record has this ID; the whole table is read to find it.
-                result = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                contribution = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -104,7 +104,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return result;
+            return contribution;
         }
 
         public List<ContributionsGeneralDB> RetrieveAll()
@@ -211,7 +211,7 @@ namespace IxteTia.CMSServices
         {
             // This result is unused; the call reads the full table and throws on a non-numeric
             // key.
-            ContributionsGeneralDB obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
 
             result = false;
@@ -220,7 +220,7 @@ namespace IxteTia.CMSServices
             try
             {
                 // Only a true return from DAL.ExecuteQuery is logged as a delete.
-                if(DAL.ExecuteQuery(query) == true)
+                if (DAL.ExecuteQuery(query))
                 {
                     result = true;
                     log_message = model_name + " - Record Deleted, id: " + id;

@@ -101,7 +101,7 @@ namespace IxteTia.CMSServices
                         model.Type = dr["Type"].ToString();
                         decimal Amount = Decimal.Parse(dr["Amount"].ToString());
                         model.Amount = Math.Round(Amount, 2);
-                        if ((dr["DateContributed"].ToString() != ""))
+                        if (dr["DateContributed"].ToString() != "")
                         {
                             model.DateContributed = Convert.ToDateTime(dr["DateContributed"].ToString());
                         }
@@ -165,7 +165,7 @@ namespace IxteTia.CMSServices
 
         public bool Delete(string key)
         {
-            ContributionsVisitorDB obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
             result = false;
             query = "Delete from " + _tableNme + " where ID=" + id;

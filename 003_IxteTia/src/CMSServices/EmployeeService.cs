@@ -167,7 +167,7 @@ namespace IxteTia.CMSServices
 
         public bool Delete(string key)
         {
-            Employee obj = Retrieve(key);
+            Retrieve(key);
             int id = int.Parse(key);
             result = false;
 

@@ -206,7 +206,7 @@ namespace IxteTia.CMSServices
                         obj.Status = dr["Status"].ToString();
 
                         if (dr["DateOfFirstVisit"].ToString() != "")
-                            obj.DateOfFirstVisit = Convert.ToDateTime(dr["DateOfFirstVisit"].ToString()); ;
+                            obj.DateOfFirstVisit = Convert.ToDateTime(dr["DateOfFirstVisit"].ToString());
 
                         obj.MaritalStatus = dr["MaritalStatus"].ToString();
                         // A blank child count becomes 0, so it cannot be told apart from a stored
@@ -236,7 +236,7 @@ namespace IxteTia.CMSServices
                         obj.EmailAddress = dr["EmailAddress"].ToString();
 
                         if (dr["MaritalAnniversityDate"].ToString() != "")
-                            obj.MaritalAnniversityDate = Convert.ToDateTime(dr["MaritalAnniversityDate"].ToString()); ;
+                            obj.MaritalAnniversityDate = Convert.ToDateTime(dr["MaritalAnniversityDate"].ToString());
 
                         if (dr["DateBornAgain"].ToString() != "")
                             obj.DateBornAgain = Convert.ToDateTime(dr["DateBornAgain"].ToString());
@@ -393,7 +393,7 @@ namespace IxteTia.CMSServices
         {
             // Retrieve parses the same key first, so a non-numeric key throws from there, before
             // the delete is attempted.
-            MemberShipDB currentObj = Retrieve(key);
+            Retrieve(key);
 
             int id = Int32.Parse(key);
             result = false;

@@ -22,8 +22,8 @@ namespace IxteTia.CMSServices
         int newId { get; set; }
 
         /// <summary>
-        /// This runs on every construction. Any error, for example one raised when the table
-        /// already exists, is swallowed, so construction never fails here.
+        /// This runs on every construction. Any error is swallowed, so construction never fails
+        /// here.
         /// </summary>
         private void CreateStatesDBTable()
         {
@@ -169,7 +169,7 @@ namespace IxteTia.CMSServices
 
         public bool Delete(string key)
         {
-            StatesDB currentObj = Retrieve(key);
+            Retrieve(key);
 
             int id = Int32.Parse(key);
             result = false;

@@ -56,7 +56,7 @@ namespace IxteTia.CMSServices
             }
             catch (Exception ex)
             {
-                // Every failure is logged rather than thrown, so callers see only a false result.
+                // Every failure is logged rather than thrown.
                 // The inner exception is preferred because its message usually carries the
                 // provider error.
                 log_message = model_name + " - Create \r\n" + (ex.InnerException ?? ex).Message;
@@ -75,10 +75,10 @@ namespace IxteTia.CMSServices
         public TalentsGiftsDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            TalentsGiftsDB member = null;
+            TalentsGiftsDB talentGift = null;
             try
             {
-                member = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                talentGift = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -87,7 +87,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return member;
+            return talentGift;
         }
 
         /// <summary>
@@ -99,25 +99,25 @@ namespace IxteTia.CMSServices
         {
             query = "Select * from " + _tableNme;
             var dt = DAL.getData(query);
-            List<TalentsGiftsDB> members = new List<TalentsGiftsDB>();
+            List<TalentsGiftsDB> talentGifts = new List<TalentsGiftsDB>();
             try
             {
                 if (dt.Rows.Count > 0)
                 {
                     foreach (System.Data.DataRow dr in dt.Rows)
                     {
-                        TalentsGiftsDB member = new TalentsGiftsDB();
+                        TalentsGiftsDB talentGift = new TalentsGiftsDB();
                         
                         // Values go through ToString before conversion, so a DBNull in ID or
                         // MemberID becomes an empty string and Convert.ToInt32 throws.
-                        member.ID = Convert.ToInt32(dr["ID"].ToString());
-                        member.MemberID = Convert.ToInt32(dr["MemberID"].ToString());
-                        member.TalentGift = dr["TalentGift"].ToString();
-                        member.MemberName = dr["MemberName"].ToString();
-                        member.MemberofFamilyName = dr["MemberofFamilyName"].ToString();
-                        member.Comments = dr["Comments"].ToString();
+                        talentGift.ID = Convert.ToInt32(dr["ID"].ToString());
+                        talentGift.MemberID = Convert.ToInt32(dr["MemberID"].ToString());
+                        talentGift.TalentGift = dr["TalentGift"].ToString();
+                        talentGift.MemberName = dr["MemberName"].ToString();
+                        talentGift.MemberofFamilyName = dr["MemberofFamilyName"].ToString();
+                        talentGift.Comments = dr["Comments"].ToString();
 
-                        members.Add(member);
+                        talentGifts.Add(talentGift);
                     }
                 }
             }
@@ -128,7 +128,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return members;
+            return talentGifts;
         }
 
         public bool Update(TalentsGiftsDB obj, string key)

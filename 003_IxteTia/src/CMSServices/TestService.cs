@@ -65,7 +65,7 @@ namespace IxteTia.CMSServices
             }
             catch (Exception ex)
             {
-                // Failures are logged and never rethrown. Callers only get false.
+                // Failures are logged and never rethrown.
                 log_message = model_name + " - Create \r\n" + (ex.InnerException ?? ex).Message;
 
                 log_title = Utilities.LogTitle.Exception.ToString();
@@ -82,10 +82,10 @@ namespace IxteTia.CMSServices
         public TestClass Retrieve(string key)
         {
             int id = int.Parse(key);
-            TestClass member = null;
+            TestClass item = null;
             try
             {
-                member = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                item = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return member;
+            return item;
         }
 
         /// <summary>
@@ -105,42 +105,42 @@ namespace IxteTia.CMSServices
         {
             query = "Select * from " + _tableNme;
             var dt = DAL.getData(query);
-            List<TestClass> members = new List<TestClass>();
+            List<TestClass> items = new List<TestClass>();
             try
             {
                 if (dt.Rows.Count > 0)
                 {
                     foreach (System.Data.DataRow dr in dt.Rows)
                     {
-                        TestClass member = new TestClass();
+                        TestClass item = new TestClass();
 
-                        member.ID = Convert.ToInt32(dr["ID"].ToString());
+                        item.ID = Convert.ToInt32(dr["ID"].ToString());
                         // An empty string here means DBNull, which is stored as 0.
                         if (dr["Quantity"].ToString() != "")
                         {
-                            member.Quantity = Convert.ToInt32(dr["Quantity"].ToString());
+                            item.Quantity = Convert.ToInt32(dr["Quantity"].ToString());
                         }
-                        else { member.Quantity = 0; }
-                        member.Comments = dr["Comments"].ToString();
+                        else { item.Quantity = 0; }
+                        item.Comments = dr["Comments"].ToString();
                         // When the column is empty, CreatedOn keeps the value TestClass gives it
                         // by default.
                         if (dr["CreatedOn"].ToString() != "")
                         {
-                            member.CreatedOn = Convert.ToDateTime(dr["CreatedOn"].ToString());
+                            item.CreatedOn = Convert.ToDateTime(dr["CreatedOn"].ToString());
                         }
                         if (dr["Amount"].ToString() != "")
                         {
                             // Math.Round uses banker's rounding by default. For example, 12.345
                             // becomes 12.34 and 12.355 becomes 12.36.
                             decimal d = decimal.Parse(dr["Amount"].ToString());
-                            member.Amount = Math.Round(d, 2);
+                            item.Amount = Math.Round(d, 2);
                         }
-                        else { member.Amount = 0.00M; }
+                        else { item.Amount = 0.00M; }
                         // Convert.ToBoolean accepts only "True" or "False" text. Any other value
                         // throws and ends the loop.
-                        member.Completed = Convert.ToBoolean(dr["Completed"].ToString());
+                        item.Completed = Convert.ToBoolean(dr["Completed"].ToString());
 
-                        members.Add(member);
+                        items.Add(item);
                     }
                 }
             }
@@ -151,7 +151,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return members;
+            return items;
         }
 
         public bool Update(TestClass obj, string key)

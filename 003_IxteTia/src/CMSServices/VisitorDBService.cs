@@ -77,7 +77,7 @@ namespace IxteTia.CMSServices
             }
             catch (Exception ex)
             {
-                // Errors are logged, not thrown. The caller sees only false.
+                // Errors are logged, not thrown.
                 log_message = model_name + " - Create \r\n" + (ex.InnerException ?? ex).Message;
 
                 log_title = Utilities.LogTitle.Exception.ToString();
@@ -94,10 +94,10 @@ namespace IxteTia.CMSServices
         public VisitorDB Retrieve(string key)
         {
             int id = int.Parse(key);
-            VisitorDB member = null;
+            VisitorDB visitor = null;
             try
             {
-                member = RetrieveAll().FirstOrDefault(x => x.ID == id);
+                visitor = RetrieveAll().FirstOrDefault(x => x.ID == id);
             }
             catch (Exception ex)
             {
@@ -106,7 +106,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return member;
+            return visitor;
         }
 
         /// <summary>
@@ -117,43 +117,43 @@ namespace IxteTia.CMSServices
         {
             query = "Select * from " + _tableNme;
             var dt = DAL.getData(query);
-            List<VisitorDB> members = new List<VisitorDB>();
+            List<VisitorDB> visitors = new List<VisitorDB>();
             try
             {
                 if (dt.Rows.Count > 0)
                 {
                     foreach (System.Data.DataRow dr in dt.Rows)
                     {
-                        VisitorDB member = new VisitorDB();
+                        VisitorDB visitor = new VisitorDB();
 
                         // ID is converted through text, so a DBNull ID would throw. The text
                         // columns below turn DBNull into an empty string instead of null.
-                        member.ID = Convert.ToInt32(dr["ID"].ToString());
-                        member.LastName = dr["LastName"].ToString();
-                        member.FirstName = dr["FirstName"].ToString();
-                        member.MI = dr["MI"].ToString();
-                        member.Title = dr["Title"].ToString();
+                        visitor.ID = Convert.ToInt32(dr["ID"].ToString());
+                        visitor.LastName = dr["LastName"].ToString();
+                        visitor.FirstName = dr["FirstName"].ToString();
+                        visitor.MI = dr["MI"].ToString();
+                        visitor.Title = dr["Title"].ToString();
                         // An empty value means DBNull. DateOfFirstVisit then keeps the default
                         // VisitorDB gives it. Text in the wrong culture format makes
                         // Convert.ToDateTime throw.
                         if (dr["DateOfFirstVisit"].ToString() != "")
                         {
-                            member.DateOfFirstVisit = Convert.ToDateTime(dr["DateOfFirstVisit"].ToString());
+                            visitor.DateOfFirstVisit = Convert.ToDateTime(dr["DateOfFirstVisit"].ToString());
                         }
-                        member.MaritalStatus = dr["MaritalStatus"].ToString();
-                        member.Address1 = dr["Address1"].ToString();
-                        member.Address2 = dr["Address2"].ToString();
-                        member.City = dr["City"].ToString();
-                        member.State = dr["State"].ToString();
-                        member.Zip = dr["Zip"].ToString();
-                        member.SpouseName = dr["SpouseName"].ToString();
-                        member.HomePhone = dr["HomePhone"].ToString();
-                        member.MobilePhone = dr["MobilePhone"].ToString();
-                        member.EmailAdress = dr["EmailAdress"].ToString();
-                        member.Comments = dr["Comments"].ToString();
-                        member.Status = dr["Status"].ToString();
+                        visitor.MaritalStatus = dr["MaritalStatus"].ToString();
+                        visitor.Address1 = dr["Address1"].ToString();
+                        visitor.Address2 = dr["Address2"].ToString();
+                        visitor.City = dr["City"].ToString();
+                        visitor.State = dr["State"].ToString();
+                        visitor.Zip = dr["Zip"].ToString();
+                        visitor.SpouseName = dr["SpouseName"].ToString();
+                        visitor.HomePhone = dr["HomePhone"].ToString();
+                        visitor.MobilePhone = dr["MobilePhone"].ToString();
+                        visitor.EmailAdress = dr["EmailAdress"].ToString();
+                        visitor.Comments = dr["Comments"].ToString();
+                        visitor.Status = dr["Status"].ToString();
 
-                        members.Add(member);
+                        visitors.Add(visitor);
                     }
                 }
             }
@@ -164,7 +164,7 @@ namespace IxteTia.CMSServices
                 log.CreateRecord(log_title, log_message);
             }
 
-            return members;
+            return visitors;
         }
 
         public bool Update(VisitorDB obj, string key)

@@ -252,7 +252,7 @@ namespace IxteTia.CMSServices
         /// </summary>
         public bool Delete(string key)
         {
-            var key_val = Retrieve(key);
+            Retrieve(key);
             var id = Int32.Parse(key);
             result = false;
             query = $"Delete from {_tableNme} where ID={id.ToString()}";
