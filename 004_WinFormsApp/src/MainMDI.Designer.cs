@@ -170,7 +170,7 @@ namespace WinFormsApp
             this.toolTip.SetToolTip(this.btnVisitors, "manage visitors information...");
             this.btnVisitors.UseVisualStyleBackColor = true;
             this.btnVisitors.Click += new System.EventHandler(this.btnVisitors_Click);
-            this.btnVisitors.Leave += new System.EventHandler(this.btnExports_Leave);
+            this.btnVisitors.Leave += new System.EventHandler(this.btnVisitors_Leave);
             // 
             // btnEmployees
             // 
@@ -188,7 +188,7 @@ namespace WinFormsApp
             this.toolTip.SetToolTip(this.btnEmployees, "manage employees details...");
             this.btnEmployees.UseVisualStyleBackColor = true;
             this.btnEmployees.Click += new System.EventHandler(this.btnEmployees_Click);
-            this.btnEmployees.Leave += new System.EventHandler(this.btnContacts_Leave);
+            this.btnEmployees.Leave += new System.EventHandler(this.btnEmployees_Leave);
             // 
             // btnChurchInformation
             // 
@@ -206,7 +206,7 @@ namespace WinFormsApp
             this.toolTip.SetToolTip(this.btnChurchInformation, "manage church details...");
             this.btnChurchInformation.UseVisualStyleBackColor = true;
             this.btnChurchInformation.Click += new System.EventHandler(this.btnChurchInformation_Click);
-            this.btnChurchInformation.Leave += new System.EventHandler(this.btnAccounts_Leave);
+            this.btnChurchInformation.Leave += new System.EventHandler(this.btnChurchInformation_Leave);
             // 
             // btnMembers
             // 
@@ -224,7 +224,7 @@ namespace WinFormsApp
             this.toolTip.SetToolTip(this.btnMembers, "manage mambers information...");
             this.btnMembers.UseVisualStyleBackColor = true;
             this.btnMembers.Click += new System.EventHandler(this.btnMembers_Click);
-            this.btnMembers.Leave += new System.EventHandler(this.btnMemos_Leave);
+            this.btnMembers.Leave += new System.EventHandler(this.btnMembers_Leave);
             // 
             // btnGeneralContributions
             // 

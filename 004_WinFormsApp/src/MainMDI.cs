@@ -626,27 +626,27 @@ namespace WinFormsApp
 
         #endregion
 
-        #region MouseLeave Events
+        #region Leave Events
 
         /// <summary>
         /// Restores the side panel's background color (24, 30, 54) when focus leaves btnMembers.
         /// </summary>
-        private void btnMemos_Leave(object sender, EventArgs e)
+        private void btnMembers_Leave(object sender, EventArgs e)
         {
             btnMembers.BackColor = Color.FromArgb(24, 30, 54);
         }
 
-        private void btnAccounts_Leave(object sender, EventArgs e)
+        private void btnChurchInformation_Leave(object sender, EventArgs e)
         {
             btnChurchInformation.BackColor = Color.FromArgb(24, 30, 54);
         }
 
-        private void btnContacts_Leave(object sender, EventArgs e)
+        private void btnEmployees_Leave(object sender, EventArgs e)
         {
             btnEmployees.BackColor = Color.FromArgb(24, 30, 54);
         }
 
-        private void btnExports_Leave(object sender, EventArgs e)
+        private void btnVisitors_Leave(object sender, EventArgs e)
         {
             btnVisitors.BackColor = Color.FromArgb(24, 30, 54);
         }
@@ -657,8 +657,7 @@ namespace WinFormsApp
         }
 
         /// <summary>
-        /// Resets btnVisitors, the same button btnExports_Leave resets. The designer wires
-        /// btnExports_Leave to btnVisitors.Leave.
+        /// Resets btnVisitors, as btnVisitors_Leave does.
         /// </summary>
         private void btnProfile_Leave(object sender, EventArgs e)
         {
