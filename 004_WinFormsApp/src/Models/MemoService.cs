@@ -200,10 +200,10 @@ namespace WinFormsApp.Models
             // retrieve all the records
             List<Memo> memoList = RetrieveAll();
             // get the single record
-            Memo user = memoList.FirstOrDefault(x => x.Id == id);
-            if (user != null)
+            Memo memo = memoList.FirstOrDefault(x => x.Id == id);
+            if (memo != null)
             {
-                memoList.Remove(user);
+                memoList.Remove(memo);
                 if (CreateByList(memoList))
                 {
                     log_message = $"{model_name} - Memo id:{key} - Record deleted.";

@@ -17,8 +17,6 @@ namespace WinFormsApp.Models
             string notes,
             int userid)
         {
-            string v = GenerateTempName(8);
-
             Memo memo = new Memo()
             {
                 UserID = userid,
@@ -38,13 +36,13 @@ namespace WinFormsApp.Models
         {
             IEnumerable<Memo> result = logic
                 .RetrieveAll().Where((ls => ls.UserID == userid));
-            List<Memo> iEmpList = new List<Memo>();
+            List<Memo> memoList = new List<Memo>();
 
             foreach (Memo items in result)
             {
-                iEmpList.Add(items);
+                memoList.Add(items);
             }
-            return iEmpList;
+            return memoList;
         }
         public Memo getRecord(int id, int userid)
         {
@@ -55,12 +53,12 @@ namespace WinFormsApp.Models
             IEnumerable<Memo> result = getRecords(userid)
                 .Where((ls => ls.Title.ToLower().Contains(title.ToLower())));
 
-            List<Memo> iEmpList = new List<Memo>();
+            List<Memo> memoList = new List<Memo>();
             foreach (Memo items in result)
             {
-                iEmpList.Add(items);
+                memoList.Add(items);
             }
-            return iEmpList;
+            return memoList;
         }
         
         public bool UpdateRecord(

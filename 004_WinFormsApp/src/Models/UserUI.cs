@@ -16,8 +16,6 @@ namespace WinFormsApp.Models
             string email, 
             string password)
         {
-            string rndname = GenerateTempName(8);
-
             // prep data
             User user = new User()
             {
@@ -55,13 +53,13 @@ namespace WinFormsApp.Models
         {
             IEnumerable<User> result = logic
                 .RetrieveAll().Where((ls => ls.Email.ToLower().Contains(email.ToLower())));
-            List<User> iEmpList = new List<User>();
+            List<User> userList = new List<User>();
 
             foreach (User items in result)
             {
-                iEmpList.Add(items);
+                userList.Add(items);
             }
-            return iEmpList;
+            return userList;
         }
         
         public bool UpdateProfile(int id, string first_name, string last_name, string email, string question, string answer)
