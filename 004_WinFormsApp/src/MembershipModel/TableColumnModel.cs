@@ -220,7 +220,7 @@ namespace WinFormsApp.MembershipModel
 
         /// <summary>
         /// The Info and Req members follow the order of the return-visit form's questions, so
-        /// ReqPrayer is index 11 and VisitorName index 18.
+        /// ReqPrayer is index 10 and VisitorName index 18.
         /// </summary>
         public enum VisitorReturnVisitDB
         {
